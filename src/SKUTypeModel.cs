@@ -1240,7 +1240,6 @@ namespace DX_PCT_Tool
         private void skuTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
-            populateSkuList();
         }
     }
 }

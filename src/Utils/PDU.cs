@@ -1896,5 +1896,40 @@ namespace DX_PCT_Tool.Utils
         public const byte FORCENUMCASE = 0x04;
         public const byte FORCESPECIAL = 0x08;
         public const byte STRONGPWD_ENABLE = 0x10;
+
+        /*
+         * Array sizes used when the structs are filled; each equals the SizeConst of the array it sizes.
+         */
+        public const int MAXOUTLETNUMBER = OUTLETNUM;
+        public const int OUTLETNAMELENGTH = MISC_LEN;
+        public const int TRAP_USER_COUNT = 5;
+        public const int SNMP_USER_NUMBER = 5;
+        public const int TRAPCOMMUNITYLENGTH = 80;
+        public const int READCOMMUNITYLENGTH = 81;
+        public const int WRITECOMMUNITYLENGTH = 81;
+        public const int MAXRECEIVERCOUNT = 5;
+        public const int MAXUSERCOUNT = 16;
+        public const int LOCATIONLEGNTH = 80;
+        public const int IRCMAXSENCARD = 16;
+        public const int SNMPV3NOTI_USER_COUNT = 5;
+        public const int SYSTEMLENGTH = 80;
+        public const int MAXHPENUM = HP_EVENT_NUM;
+        public const int MAXFMUPDNUM = FMUPD_MAX_NUM;
+        public const int MAXUNITNUMBER = CBNUM;
+        public const int iCardMaxMotorCounts = IHIDMAXNUM;
+        public const int MAXROLENUM = 16;
+        public const int USERLENGTH = USR_LEN;
+        public const int USERFULLNAME = USRFULL_MAXLEN;
+        public const int PASSWORDLENGTH = PWD_LEN;
+        public const int TELEPHONELENGTH = TEL_LEN;
+        public const int MAILLENGTH = MAIL_LEN;
+        public const int ROLEDESCLENGTH = ROLEDESC_LEN;
+        /// <summary>
+        /// The built-in roles and users InitUserRole fills: admin, user and manager.
+        /// </summary>
+        public const int predfinedrolecount = 3;
+        public const int predfineduser = 3;
+
+        public enum LEDMODE { LED_BLUE }
     }
 }
