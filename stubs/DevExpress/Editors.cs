@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors
     public partial class XtraForm : Form
     {
         public XtraForm() { Appearance = new AppearanceObject(this); }
-        public new AppearanceObject Appearance { get; }
+        public AppearanceObject Appearance { get; }
         public FormBorderEffect FormBorderEffect { get; set; }
     }
 
@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors
         private readonly ToolTip toolTip = new ToolTip();
         private string toolTipText;
         public LabelControl() { Appearance = new AppearanceObject(this); AutoSize = true; }
-        public new AppearanceObject Appearance { get; }
+        public AppearanceObject Appearance { get; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public ImageAlignToText ImageAlignToText { get; set; }
         public string ToolTip
@@ -45,7 +45,7 @@ namespace DevExpress.XtraEditors
     public partial class SimpleButton : Button
     {
         public SimpleButton() { Appearance = new AppearanceObject(this); }
-        public new AppearanceObject Appearance { get; }
+        public AppearanceObject Appearance { get; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object StyleController { get; set; }
     }

@@ -110,8 +110,8 @@ namespace DevExpress.Utils.Layout
                 RowCount = RowStyles.Count;
             });
         }
-        public new EntityCollection<TablePanelColumn> Columns { get; }
-        public new EntityCollection<TablePanelRow> Rows { get; }
+        public EntityCollection<TablePanelColumn> Columns { get; }
+        public EntityCollection<TablePanelRow> Rows { get; }
         public bool UseSkinIndents { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

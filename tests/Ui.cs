@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace DX_PCT_Tool.Tests
+{
+    /// <summary>
+    /// Drives forms as a user would: steps run from a timer inside the running message loop
+    /// (modal loops included), and message boxes are answered and recorded.
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Texts of the message boxes answered since the last Run.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>The answer given to the next message boxes (OK by default).</summary>
+        public static DialogResult Answer = DialogResult.OK;
+
+        /// <summary>
+        /// Runs act once a form of type T is the newest open form.
+        /// </summary>
+        public static void When<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                if (!(Application.OpenForms.Cast<Form>().LastOrDefault() is T form) || !form.Visible)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Shows the form and runs the message loop until it closes; fails after 60 seconds.
+        /// </summary>
+        public static void Run(Form form)
+        {
+            Messages.Clear();
+            var boxes = new Timer { Interval = 50 };
+            boxes.Tick += (sender, e) => AnswerMessageBoxes();
+            DateTime deadline = DateTime.Now.AddSeconds(60);
+            bool timedOut = false;
+            boxes.Tick += (sender, e) =>
+            {
+                if (DateTime.Now < deadline) return;
+                timedOut = true;
+                foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    open.Close();
+            };
+            boxes.Start();
+            Application.Run(form);
+            boxes.Stop();
+            boxes.Dispose();
+            if (timedOut)
+                throw new TimeoutException("The form did not close; messages: " + string.Join(" | ", Messages));
+        }
+
+        /// <summary>
+        /// Opens a form modally from a running main window, as the main window's buttons do, runs
+        /// act on it once it shows, and returns after it has closed.
+        /// </summary>
+        public static void Open(Form form, Action<Form> act)
+        {
+            var host = new Form();
+            host.Shown += (sender, e) =>
+            {
+                When<Form>(act);
+                form.ShowDialog(host);
+                host.Close();
+            };
+            Run(host);
+        }
+
+        private static void AnswerMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Messages.Add((string)text?.GetValue(box) ?? box.Text);
+                box.DialogResult = Answer;
+                box.Close();
+            }
+        }
+    }
+}
