@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DX_PCT_Tool.Utils
 {
@@ -12,6 +15,35 @@ namespace DX_PCT_Tool.Utils
         public static uint ToUnixTimestamp(DateTime time)
         {
             return (uint)(time.ToUniversalTime() - Epoch).TotalSeconds;
+        }
+
+        /// <summary>
+        /// Clears the error mark that a failed validation left on the control.
+        /// </summary>
+        public static void MarkDefault(Control control)
+        {
+            control.ResetBackColor();
+        }
+
+        /// <summary>
+        /// True when the control holds no text.
+        /// </summary>
+        public static bool CheckForNullOrEmpty(Control control)
+        {
+            return string.IsNullOrEmpty(control.Text);
+        }
+
+        /// <summary>
+        /// Marks the control, shows the message as its hint and focuses it. Returns false, so a
+        /// validator can return its result.
+        /// </summary>
+        public static bool MarkError(Control control, string message, ToolTipController toolTipController)
+        {
+            control.BackColor = Color.MistyRose;
+            toolTipController.SetToolTip(control, message);
+            toolTipController.ShowHint(message, control);
+            control.Focus();
+            return false;
         }
     }
 

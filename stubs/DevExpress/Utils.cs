@@ -52,6 +52,7 @@ namespace DevExpress.Utils
         public ToolTipController(IContainer container) { container?.Add(this); }
         public void SetToolTip(Control control, string text) => toolTip.SetToolTip(control, text);
         public string GetToolTip(Control control) => toolTip.GetToolTip(control);
+        public void ShowHint(string text, Control control) => toolTip.Show(text, control, 0, control.Height, 5000);
         protected override void Dispose(bool disposing)
         {
             if (disposing) toolTip.Dispose();
