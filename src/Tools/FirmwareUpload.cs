@@ -122,7 +122,7 @@ namespace DX_PCT_Tool.Tools
                 progressBar.Update();
             };
 
-            if (!(totalProcess > 1))
+            if (!(totalProcess > 0))
             {
                 if (listScanType.SelectedIndex == 1)
                 {
@@ -268,7 +268,7 @@ namespace DX_PCT_Tool.Tools
                                                         2000);
                         foreach (var item in result)
                         {
-                            if (item.Data.ToString().Replace(" ", string.Empty).ToLower().Substring(0, 10) == "zenvoriapdu")
+                            if (item.Data.ToString().Replace(" ", string.Empty).ToLower().Substring(0, 11) == "zenvoriapdu")
                             {
                                 MethodToAdd(new string[] { ipIndex.ToString(), ipAddress.ToString(), "admin", "12345678", item.Data.ToString() });
                                 ipIndex++;
@@ -327,9 +327,7 @@ namespace DX_PCT_Tool.Tools
                 Microsoft.Office.Interop.Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(xlsFileDialog.FileName);
                 await ReadExcelFileAsync(xlWorkbook, progress);
                 xlWorkbook.Close();// Releases the excel sheet
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbook);// Remove the pointers.
                 xlApp.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
             }
         }
 
@@ -361,8 +359,6 @@ namespace DX_PCT_Tool.Tools
                   }
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlRange);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorksheet);
             });
         }
 
