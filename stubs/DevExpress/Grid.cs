@@ -39,9 +39,9 @@ namespace DevExpress.XtraGrid
             EmbeddedNavigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(Grid);
             Controls.Add(EmbeddedNavigator);
-            // A typed cell goes to the table at once, so code reading the table sees it even
-            // while the cell is still being edited.
-            Grid.CurrentCellDirtyStateChanged += (s, e) => { if (Grid.IsCurrentCellDirty) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            // A typed or ticked cell goes to the table at once, so code reading the table sees it
+            // even while the cell is still being edited.
+            Grid.CellContentClick += (s, e) => Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             // Text that does not fit the column's type stays in the editor until it is mended.
             Grid.DataError += (s, e) => { };
             // A masked column shows its password character in place of each character.
@@ -54,12 +54,16 @@ namespace DevExpress.XtraGrid
             };
             Grid.EditingControlShowing += (s, e) =>
             {
-                if (e.Control is TextBox box)
-                    box.PasswordChar = (mainView as GridView)?.ColumnAt(Grid.CurrentCell.ColumnIndex)?.PasswordChar ?? '\0';
+                if (!(e.Control is TextBox box)) return;
+                box.PasswordChar = (mainView as GridView)?.ColumnAt(Grid.CurrentCell.ColumnIndex)?.PasswordChar ?? '\0';
+                box.TextChanged -= CommitTyped;
+                box.TextChanged += CommitTyped;
             };
             Grid.Resize += (s, e) => (mainView as GridView)?.FitColumns();
             Grid.MouseMove += (s, e) => ToolTipController?.ShowActiveObjectInfo(this, Grid, new Point(e.X + Grid.Left, e.Y + Grid.Top));
         }
+
+        private void CommitTyped(object sender, EventArgs e) => Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
         public object DataSource
         {
@@ -148,6 +152,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grid.Columns.Clear();
             Grid.DataSource = table;
             if (table == null) return;
+            // A row's error shows as the error icon in its row header.
+            table.DefaultView.ListChanged += (s, e) =>
+            {
+                if (Table == table && e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex < Grid.Rows.Count)
+                    Grid.Rows[e.NewIndex].ErrorText = table.DefaultView[e.NewIndex].Row.RowError;
+            };
             foreach (DataColumn column in table.Columns)
             {
                 DataGridViewColumn shown = column.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
