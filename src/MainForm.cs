@@ -21,6 +21,7 @@ namespace DX_PCT_Tool
         public MainForm()
         {
             InitializeComponent();
+            AddFormButton("Phase Voltage", () => new Home.PhaseVoltage(), true);
         }
 
         private void InitializeComponent()

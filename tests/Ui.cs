@@ -76,6 +76,22 @@ namespace DX_PCT_Tool.Tests
             Run(host);
         }
 
+        /// <summary>
+        /// Clicks a control as the mouse does (labels included).
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The control named name on the form, of type T.
+        /// </summary>
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
         private static void AnswerMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
