@@ -74,11 +74,9 @@ namespace DX_PCT_Tool
                 Close();
                 return;
             }
-            if (f.SkuNumber != null)
-            {
-                SkuNumber = f.SkuNumber.TrimEnd('\0');
-                Text = "PDU Configuration Tool - " + SkuNumber;
-            }
+            // The Init calls above replaced the configuration, so without a chosen model there is none.
+            SkuNumber = f.SkuNumber?.TrimEnd('\0');
+            Text = "PDU Configuration Tool" + (SkuNumber == null ? "" : " - " + SkuNumber);
         }
 
         /// <summary>

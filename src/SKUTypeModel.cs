@@ -537,7 +537,7 @@ namespace DX_PCT_Tool
                         byte[] datain = new byte[System.Runtime.InteropServices.Marshal.SizeOf(PDU.g_pdu_misc)];
                         byte[] eepromVersion = new byte[8];
 
-                        string confBinFilePath = select_path_folder + @"\dconf.ini ";
+                        string confBinFilePath = select_path_folder + @"\dconf.ini";
                         ulong eePromVersion = 0; 
                         if (File.Exists(confBinFilePath) == true)
                         {

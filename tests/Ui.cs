@@ -92,6 +92,33 @@ namespace DX_PCT_Tool.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// Completes the next open-file dialog as a user does: types the path and presses Open.
+        /// </summary>
+        public static void PickFile(string path)
+        {
+            When<Form>(dialog =>
+            {
+                if (dialog.GetType().DeclaringType != typeof(CommonDialog))
+                {
+                    PickFile(path);
+                    return;
+                }
+                All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            });
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in All(child))
+                    yield return grandchild;
+            }
+        }
+
         private static void AnswerMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
