@@ -1,10 +1,4 @@
 using DevExpress.XtraEditors;
-using DX_PCT_Tool.Data.DataAccess;
-using DX_PCT_Tool.Data.ImportExports;
-using DX_PCT_Tool.Data.Objects;
-using DX_PCT_Tool.Data.SNMP;
-using DX_PCT_Tool.Data.SSH;
-using DX_PCT_Tool.Helper;
 using Renci.SshNet;
 using System;
 using System.ComponentModel;
@@ -881,6 +875,10 @@ namespace DX_PCT_Tool.Home
             ((System.ComponentModel.ISupportInitialize)(this.chkB1LC.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.behaviorManager1)).EndInit();
+            this.tablePanel1.ResumeLayout(false);
+            this.tablePanel1.PerformLayout();
+            this.panelControl2.ResumeLayout(false);
+            this.panelControl2.PerformLayout();
             this.ResumeLayout(false);
         }
     }
