@@ -476,6 +476,136 @@ namespace DX_PCT_Tool.Home
                     return $"B{cbnum}";
             }
         }
+
+        /// <summary>
+        /// Shows one row per breaker of the model, filled from the configuration as
+        /// labelControl5_Click stores it: currents in mA shown in A, the delay as stored, a set
+        /// curctrl bit as an unchecked box. Rows beyond cbnum stay hidden as the designer left them.
+        /// </summary>
+        private void CBSettings_Load(object sender, EventArgs e)
+        {
+            string[] suffixes = { "LC", "LW", "HW", "HC", "R", "D" };
+            for (int i = 1; i <= PDU.g_sku_conf.cbnum; i++)
+            {
+                var alarm = PDU.g_pdu_misc.configfile.cbalarm[i - 1];
+                uint[] values = { alarm.curlowercritical / 1000, alarm.curlowerwarning / 1000, alarm.curupperwarning / 1000,
+                                  alarm.curuppercritical / 1000, alarm.curresetthreshold / 1000, alarm.curstatechangedelay };
+
+                var lblBreaker = base.Controls.Find($"lblBreaker{i}", true)[0];
+                lblBreaker.Text = Get_Breaker_Name(i - 1).TrimEnd('\0');
+                lblBreaker.Visible = true;
+                toolTipController1.SetToolTip(lblBreaker, "Please enter valid Breaker Name [1 - 32 length]");
+
+                var lblR = base.Controls.Find($"lblB{i}R", true)[0];
+                lblR.Text = $"{alarm.ratedcurrent / 1000}";
+                lblR.Visible = true;
+
+                // The breaker's outlets are the set bits of its mask, bit 0 being outlet 1.
+                ulong outlets = PDU.g_sku_conf.cbconfig[i - 1].outletnum;
+                int first = 0, last = 63;
+                while (first < 64 && (outlets >> first & 1) == 0) first++;
+                while (last >= 0 && (outlets >> last & 1) == 0) last--;
+                var lblCO = base.Controls.Find($"lblB{i}CO", true)[0];
+                lblCO.Text = outlets == 0 ? "" : $"{first + 1} - {last + 1}";
+                lblCO.Visible = true;
+
+                for (int k = 0; k < suffixes.Length; k++)
+                {
+                    var txt = base.Controls.Find($"txtB{i}{suffixes[k]}", true)[0];
+                    txt.Text = $"{values[k]}";
+                    txt.Visible = true;
+                    toolTipController1.SetToolTip(txt, k < 5 ? "Please enter value between 0 - 20" : "Please enter value between 0 - 100");
+                    txt.KeyPress += ValidateKeyPress;
+                }
+
+                // LC, LW, HW and HC are the curctrl bits 0x08, 0x04, 0x02 and 0x01.
+                for (int k = 0; k < 4; k++)
+                {
+                    var chk = base.Controls.Find($"chkB{i}{suffixes[k]}", true)[0] as DevExpress.XtraEditors.CheckEdit;
+                    chk.Checked = (alarm.curctrl & (0x08 >> k)) == 0;
+                    chk.Visible = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lets only digits and backspace through, so typed input holds unsigned whole numbers.
+        /// </summary>
+        private void ValidateKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            e.Handled = !(Char.IsNumber(e.KeyChar) || e.KeyChar == (char)System.Windows.Forms.Keys.Back); //allow digit and backspace character.
+        }
+
+        /// <summary>
+        /// Checks the shown breakers in order and stops at the first failing field, returning the
+        /// result of Util.MarkError for it: the name 1 to 32 bytes, every box a whole number, the
+        /// currents at most 20 and the delay at most 100, and each pair of checked alarms rising
+        /// from low critical to high critical.
+        /// </summary>
+        private Boolean ValidateUserInput()
+        {
+            string[] suffixes = { "LC", "LW", "HW", "HC", "R", "D" };
+            string[] names = { "Low Critical", "Low Warning", "High Warning", "High Critical" };
+            for (int i = 1; i <= PDU.g_sku_conf.cbnum; i++)
+            {
+                var lblBreaker = base.Controls.Find($"lblBreaker{i}", true)[0];
+                var txt = new System.Windows.Forms.Control[suffixes.Length];
+                var chk = new DevExpress.XtraEditors.CheckEdit[4];
+                Util.MarkDefault(lblBreaker);
+                for (int k = 0; k < suffixes.Length; k++)
+                {
+                    txt[k] = base.Controls.Find($"txtB{i}{suffixes[k]}", true)[0];
+                    if (k < 4) chk[k] = base.Controls.Find($"chkB{i}{suffixes[k]}", true)[0] as DevExpress.XtraEditors.CheckEdit;
+                    Util.MarkDefault(txt[k]);
+                }
+
+                // The name is stored in 32 bytes.
+                if (Util.CheckForNullOrEmpty(lblBreaker) || System.Text.Encoding.Default.GetByteCount(lblBreaker.Text) > 32)
+                    return Util.MarkError(lblBreaker, "Please enter valid Breaker Name [1 - 32 length]", toolTipController1);
+
+                for (int k = 0; k < suffixes.Length; k++)
+                {
+                    uint max = k < 5 ? 20u : 100u;
+                    if (Util.CheckForNullOrEmpty(txt[k]) || !uint.TryParse(txt[k].Text, out uint value) || value > max)
+                        return Util.MarkError(txt[k], $"Invalid value. Please enter value between 0 - {max}", toolTipController1);
+                }
+
+                for (int low = 0; low < 4; low++)
+                    for (int high = low + 1; high < 4; high++)
+                        if (chk[low].Checked && chk[high].Checked && uint.Parse(txt[low].Text) >= uint.Parse(txt[high].Text))
+                            return Util.MarkError(txt[low], $"{names[low]} should be less than {names[high]} values.", toolTipController1);
+            }
+            return true;
+        }
+
+        /* Sets the Circuit breaker / Rail display name for the given number*/
+        private void Set_Breaker_Name(int cbnum)
+        {
+            // The inverse of Get_Breaker_Name: the name of row cbnum + 1, NUL-padded to 32 bytes.
+            // Indices from 16 on have no stored name.
+            string text = base.Controls.Find($"lblBreaker{cbnum + 1}", true)[0].Text;
+            byte[] name = new byte[32];
+            System.Text.Encoding.Default.GetBytes(text, 0, text.Length, name, 0);
+            switch (cbnum)
+            {
+                case 0: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb0 = name; break;
+                case 1: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb1 = name; break;
+                case 2: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb2 = name; break;
+                case 3: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb3 = name; break;
+                case 4: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb4 = name; break;
+                case 5: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb5 = name; break;
+                case 6: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb6 = name; break;
+                case 7: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb7 = name; break;
+                case 8: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb8 = name; break;
+                case 9: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb9 = name; break;
+                case 10: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb10 = name; break;
+                case 11: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb11 = name; break;
+                case 12: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb12 = name; break;
+                case 13: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb13 = name; break;
+                case 14: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb14 = name; break;
+                case 15: PDU.g_pdu_misc.miscfeature.outlet_group_cb.cb15 = name; break;
+            }
+        }
         #endregion
     }
 }
