@@ -22,6 +22,8 @@ namespace DX_PCT_Tool
         {
             InitializeComponent();
             AddFormButton("Phase Voltage", () => new Home.PhaseVoltage(), true);
+            AddFormButton("Circuit Breakers", () => new Home.CBSettings(), true);
+            AddFormButton("Outlets", () => new Home.Outlets(), true);
         }
 
         private void InitializeComponent()
