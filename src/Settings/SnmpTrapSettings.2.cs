@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using DX_PCT_Tool.Utils;
 using DevExpress.XtraLayout;
 using System.Data.Odbc;
@@ -64,9 +63,9 @@ namespace DX_PCT_Tool.Settings
                 PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].enable = (byte)(chk.Checked ? 1 : 0);
                 IPAddress address;
                 
-                // Text that does not parse as an address leaves this entry's four slots as they
-                // were, while the other fields of the entry are still saved.
-                if (IPAddress.TryParse(txtip.Text, out address))
+                // An empty box is saved as 0.0.0.0. Other text that does not parse as an address
+                // leaves this entry's four slots as they were; the entry's other fields are saved.
+                if (IPAddress.TryParse(Util.CheckForNullOrEmpty(txtip) ? "0.0.0.0" : txtip.Text, out address))
                 {
                     // 判断 IP 地址的类型
                     switch (address.AddressFamily)
@@ -147,7 +146,7 @@ namespace DX_PCT_Tool.Settings
                 Control txtread = base.Controls.Find($"txtReadComm{i}", true)[0] ;
                 Control txtwrite = base.Controls.Find($"txtWriteComm{i}", true)[0] ;
                 DevExpress.XtraEditors.CheckEdit chk_v3 = base.Controls.Find($"chkbxV3Enble{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
-                Control txtv3user = base.Controls.Find($"txtV3Usr{i}".TrimEnd('\0'), true)[0] ;
+                Control txtv3user = base.Controls.Find($"txtV3Usr{i}", true)[0] ;
                 Control txtv3authpwd = base.Controls.Find($"txtAuthPwd{i}", true)[0] ;
                 Control txtv3privkey = base.Controls.Find($"txtPrivKey{i}", true)[0] ;
                 DevExpress.XtraEditors.ComboBoxEdit cbv3seclvl = base.Controls.Find($"cbSecLvl{i}", true)[0] as DevExpress.XtraEditors.ComboBoxEdit;
@@ -182,13 +181,12 @@ namespace DX_PCT_Tool.Settings
                     txtip.Text = ipAddressv6.ToString();
                    
                 }
-                // The stored bytes are decoded in full, so any trailing '\0' padding written on
-                // save is kept in the text.
-                txtread.Text = Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].read);
-                txtwrite.Text = Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].write);
+                // The trailing '\0' padding written on save is trimmed from the decoded text.
+                txtread.Text = Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].read).TrimEnd('\0');
+                txtwrite.Text = Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].write).TrimEnd('\0');
                 chk_v3.Checked = Convert.ToBoolean(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].enable);
                 // A null or empty name array shows as an empty box.
-                txtv3user.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].name) : "";
+                txtv3user.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].name).TrimEnd('\0') : "";
                 Console.WriteLine("VALUE : " + PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type.ToString());
                 // auth_type 3 maps to combo index 2; other values are used as the index directly.
                 if (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type == 3)
@@ -199,9 +197,9 @@ namespace DX_PCT_Tool.Settings
                 {
                     cbv3seclvl.SelectedIndex = (int)PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type;
                 }
-                txtv3authpwd.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].authkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].authkey) : "";
+                txtv3authpwd.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].authkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].authkey).TrimEnd('\0') : "";
                 cbv3authalgo.SelectedIndex = (int)PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_algo;
-                txtv3privkey.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].privkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].privkey) : "";
+                txtv3privkey.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].privkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].privkey).TrimEnd('\0') : "";
                 cbv3privalgo.SelectedIndex = (int)PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].priv_algo;
             }
         }
@@ -282,17 +280,17 @@ namespace DX_PCT_Tool.Settings
                     chk.Checked = true;
                 else
                     chk.Checked = false;
-                txtname.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].name) : "";
-                txtip.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].host?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].host) : "";
-                txtread.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].comm?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].comm) : "";
+                txtname.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].name).TrimEnd('\0') : "";
+                txtip.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].host?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].host).TrimEnd('\0') : "";
+                txtread.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers?[i - 1].comm?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].comm).TrimEnd('\0') : "";
                 if (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].enable == 1)
                     chk_v3.Checked = true;
                 else
                     chk_v3.Checked = false;
-                txtv3name.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].name) : "";
-                txtv3host.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i-1].host?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].host) : "";
-                txtv3authpwd.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].authkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].authkey) : "";
-                txtv3privkey.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].privkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].privkey) : "";
+                txtv3name.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].name).TrimEnd('\0') : "";
+                txtv3host.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i-1].host?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].host).TrimEnd('\0') : "";
+                txtv3authpwd.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].authkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].authkey).TrimEnd('\0') : "";
+                txtv3privkey.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers?[i - 1].privkey?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].privkey).TrimEnd('\0') : "";
                 // These three values are assigned straight back as combo indices, so a stored 3
                 // selects index 3.
                 cbv3privalgo.SelectedIndex = (int)PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[i - 1].priv_algo;

@@ -3,9 +3,6 @@ namespace DX_PCT_Tool.Settings {
     using System.ComponentModel;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraGrid;
     using DevExpress.XtraTab;
     using DevExpress.XtraLayout;
     using DevExpress.Utils.Layout;
@@ -110,12 +107,12 @@ namespace DX_PCT_Tool.Settings {
                 // A non-empty IP is checked even when the row is disabled. It must look like IPv4
                 // or IPv6 and also pass CheckIPValid.
                 if (!Util.CheckForNullOrEmpty(txtIP) && (!(Transform.IsValidIPv4(txtIP.Text) || Transform.IsValidIPv6(txtIP.Text)) || !Transform.CheckIPValid(txtIP.Text))) {
-                    return Util.MarkError(txtIP, "1 Please enter valid IP address.", toolTipController1);
+                    return Util.MarkError(txtIP, "Please enter valid IP address.", toolTipController1);
                 } else if (chkEn.Checked) {
                     // When the row is enabled, the IP becomes mandatory and both community strings
                     // must be non-empty.
                     if (!(!Util.CheckForNullOrEmpty(txtIP) && (Transform.IsValidIPv4(txtIP.Text) || Transform.IsValidIPv6(txtIP.Text))) || !Transform.CheckIPValid(txtIP.Text))
-                        return Util.MarkError(txtIP, "2 Please enter valid IP address.", toolTipController1);
+                        return Util.MarkError(txtIP, "Please enter valid IP address.", toolTipController1);
                     else if (Util.CheckForNullOrEmpty(txtReadCom))
                         return Util.MarkError(txtReadCom, "Please enter Read Community.", toolTipController1);
                     else if (Util.CheckForNullOrEmpty(txtWriteCom))
@@ -176,7 +173,7 @@ namespace DX_PCT_Tool.Settings {
         /// host only clashes with another when both rows have their v3 trap checkbox ticked.
         /// </summary>
         private bool HostIP_check() {
-            currentTab = (int)TabPage.SnmpManager;
+            currentTab = (int)TabPage.TrapReceivers;
 
             for (int i = 1; i <= 4; i++) {
                 var txtV3Host = Controls.Find(string.Format("txtV3Host{0}", i), true)[0];
@@ -304,6 +301,10 @@ namespace DX_PCT_Tool.Settings {
         /// it only after a check has failed.
         /// </summary>
         private int currentTab = (int)TabPage.General;
+        /// <summary>
+        /// The tab pages of xtraTabControl1 in their order; currentTab holds one of them.
+        /// </summary>
+        private enum TabPage { General, SnmpManager, TrapReceivers }
         private IContainer components = null;
 
 
