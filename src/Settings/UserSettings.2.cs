@@ -90,6 +90,9 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtRadSrv);
             Util.MarkDefault(txtRadPort);
             Util.MarkDefault(txtRadSecret);
+            Util.MarkDefault(txtRadSrv1);
+            Util.MarkDefault(txtRadPort1);
+            Util.MarkDefault(txtRadSecret1);
 
             // The address, port and secret of both servers must be filled in, even when only one
             // server is enabled.
@@ -98,13 +101,13 @@ namespace DX_PCT_Tool.Settings
             else if (Util.CheckForNullOrEmpty(txtRadPort))
                 return Util.MarkError(txtRadPort, "Please enter valid Port number.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSecret))
-                return Util.MarkError(txtRadSecret, "Please enter valid Base DN.", toolTipController1);
+                return Util.MarkError(txtRadSecret, "Please enter valid Radius Secret.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSrv1))
                 return Util.MarkError(txtRadSrv1, "Please enter valid Radius Server Address.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadPort1))
                 return Util.MarkError(txtRadPort1, "Please enter valid Port number.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSecret1))
-                return Util.MarkError(txtRadSecret1, "Please enter valid Base DN.", toolTipController1);
+                return Util.MarkError(txtRadSecret1, "Please enter valid Radius Secret.", toolTipController1);
             else
             {
                 // Radius enable logic on first server (bit 1)

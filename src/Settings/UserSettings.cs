@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab.ViewInfo;
 using DX_PCT_Tool.Utils;
-using DX_PCT_Tool.Utils.PDU;
+using static DX_PCT_Tool.Utils.PDU;
 using Newtonsoft.Json.Linq;
 using Renci.SshNet;
 using Renci.SshNet.Common;
@@ -239,6 +239,7 @@ namespace DX_PCT_Tool.Settings
             // set by the Load methods above.
             txtPort.KeyPress += ValidateKeyPress;
             txtRadPort.KeyPress += ValidateKeyPress;
+            txtRadPort1.KeyPress += ValidateKeyPress;
             txtMinPasswordLength.KeyPress += ValidateKeyPress;
             txtMaxPasswordLength.KeyPress += ValidateKeyPress;
         }
@@ -504,21 +505,16 @@ namespace DX_PCT_Tool.Settings
 				}
 				else
 				{
-					// SaveRadiusData runs after the LDAP step whatever that step returned. Calling
-					// Close does not leave this method, so a successful LDAP save still goes on to
-					// the RADIUS save. The form closes if either step returns true.
-					if (SaveLdapData() == true)
-					{
-						this.Close();
-					}
-					else
+					// RADIUS is saved only when the LDAP step passes, and the form closes only
+					// when both pass; otherwise the failing page is brought forward.
+					if (SaveLdapData() == false)
 					{
 						// Index 2 brings the LDAP page forward.
 						xtraTabControl1.SelectedTabPageIndex = 2;
 					}
 
 					// Save RADIUS settings data to the local data structure
-					if (SaveRadiusData() == true)
+					else if (SaveRadiusData() == true)
 					{
 						this.Close();
 					}
