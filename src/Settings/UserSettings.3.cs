@@ -22,7 +22,7 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtConfirmPassword);
 
             // At 16 users the 17th is refused, so the count never grows beyond 16.
-            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.usercount >= 16)
+            if (gridViewUser.RowCount >= 16)
             {
                 return Util.MarkError(txtUsername, "Maxmimun Users allowed are 16.", toolTipController1);
             }
@@ -67,7 +67,7 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtRoleDesc);
 
             // The same 16-entry cap as for users, applied to roles.
-            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.rolecount >= 16)
+            if (gridViewRoles.RowCount >= 16)
             {
                 return Util.MarkError(txtRoleName, "Maxmimun Roles allowed are 16.", toolTipController1);
             }

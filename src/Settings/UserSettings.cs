@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTab.ViewInfo;
 using DX_PCT_Tool.Utils;
 using static DX_PCT_Tool.Utils.PDU;
 using Newtonsoft.Json.Linq;
