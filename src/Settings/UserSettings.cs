@@ -621,14 +621,13 @@ namespace DX_PCT_Tool.Settings
 	        var enable1 = (enable) & 1;
 	        var enable2 = (enable & 0x02) >> 1;
 
-	        // Unlike the LDAP fields, these have no null check, and GetString throws
-	        // ArgumentNullException on a null array. Nothing is trimmed, so any NUL padding stays
-	        // in the text.
-	        var secret1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret1);
-	        var radiusSecret2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret2);
+	        // A fresh configuration leaves these arrays null; they show as empty text, as the LDAP
+	        // fields do. Nothing is trimmed, so any NUL padding stays in the text.
+	        var secret1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret1 ?? new byte[0]);
+	        var radiusSecret2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret2 ?? new byte[0]);
 	        
-	        var radiushostname1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname1);
-	        var radiushostname2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname2);
+	        var radiushostname1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname1 ?? new byte[0]);
+	        var radiushostname2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname2 ?? new byte[0]);
 
             var checkboxChecked = enable1 == 1;
             var checkboxChecked2 = enable2 == 1;
