@@ -568,6 +568,7 @@ namespace DX_PCT_Tool.Settings
             "admin",
             "user",
             "manager"});
+            this.userRoles.EditValue = "admin";
             this.userRoles.Size = new System.Drawing.Size(233, 22);
             this.userRoles.StyleController = this.layoutControl2;
             this.userRoles.TabIndex = 8;
@@ -843,6 +844,7 @@ namespace DX_PCT_Tool.Settings
             this.rolePrivileges.Properties.Items.AddRange(new object[] {
             "User",
             "Administrator"});
+            this.rolePrivileges.EditValue = "User";
             this.rolePrivileges.Size = new System.Drawing.Size(233, 22);
             this.rolePrivileges.StyleController = this.layoutControl21;
             this.rolePrivileges.TabIndex = 18;
@@ -1959,7 +1961,7 @@ namespace DX_PCT_Tool.Settings
             // UserSettings
             // 
             this.Appearance.Options.UseFont = true;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 19F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1076, 613);
             this.Controls.Add(this.xtraTabControl1);
