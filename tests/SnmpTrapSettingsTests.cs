@@ -32,13 +32,11 @@ namespace DX_PCT_Tool.Tests
         private static string Text(byte[] bytes) => System.Text.Encoding.Default.GetString(bytes).TrimEnd('\0');
 
         /// <summary>
-        /// A fresh configuration shows 0.0.0.0, which the check refuses, in every manager row:
-        /// give row 1 (enabled) an address and leave the others empty, as a user must.
+        /// Row 1 of a fresh configuration is enabled without an address: give it one, as a user must.
         /// </summary>
         private static void ValidManagers(Form f)
         {
             Set(f, "txtIpAddr1", "192.168.1.50");
-            for (int i = 2; i <= 5; i++) Set(f, "txtIpAddr" + i, "");
         }
 
         private static void V3Receiver(Form f, int i, string name, string host)
@@ -177,10 +175,14 @@ namespace DX_PCT_Tool.Tests
             {
                 shown = Ui.Find<Control>(f, "txtIpAddr2").Text;
                 ValidManagers(f);
+                Set(f, "txtIpAddr2", "");
             });
+            string reopened = null;
+            Open(f => reopened = Ui.Find<Control>(f, "txtIpAddr2").Text, save: false);
 
             Assert.Equal("10.1.1.2", shown);
             Assert.Equal(0u, PDU.g_pdu_misc.miscfeature.snmpUserV6Ip[4]);
+            Assert.Equal("", reopened);
         }
     }
 }

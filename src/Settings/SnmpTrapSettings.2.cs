@@ -173,6 +173,8 @@ namespace DX_PCT_Tool.Settings
                     // address, so "3232235521" becomes 192.168.0.1.
                     uint reverseValue = (uint)(System.Net.IPAddress.HostToNetworkOrder((int)PDU.g_pdu_misc.miscfeature.snmpUserV6Ip[(i - 1) * 4]));
                     txtip.Text = System.Net.IPAddress.Parse(reverseValue.ToString()).ToString();
+                    // Zero is what the save stores for an empty box, so it shows empty again.
+                    if (reverseValue == 0) txtip.Text = "";
                 }
                 else
                 {
