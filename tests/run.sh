@@ -3,6 +3,13 @@
 # Arguments go to the runner (e.g. -class DX_PCT_Tool.Tests.SkuCatalogTests).
 set -eo pipefail
 cd "$(dirname "$0")/.."
+# What a new machine lacks: Mono with GDI+, a virtual display, plink, and the stand-in device's
+# Python modules.
+packages="mono-devel libgdiplus xvfb xauth putty-tools python3-pyftpdlib python3-openssl python3-paramiko iputils-ping"
+if ! dpkg -s $packages >/dev/null 2>&1; then
+    apt-get update -q
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -q $packages
+fi
 dotnet build tests/DX_PCT_Tool.Tests.csproj -nologo -v q
 out=tests/bin/Debug/net48
 export MONO_IOMAP=all

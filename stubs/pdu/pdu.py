@@ -1,5 +1,5 @@
 #!/usr/bin/python3
-"""Stand-in for a Zenvoria PDU device, for the firmware tool (Tools/FirmwareUpload).
+"""Stand-in for a PDU device, for the firmware tool (Tools/FirmwareUpload).
 
 It serves, on one address (default 127.0.0.1), what the tool talks to on a real PDU:
   - SNMP v1 agent, UDP 161: answers a GetRequest for sysDescr (1.3.6.1.2.1.1.1.0) with the right
