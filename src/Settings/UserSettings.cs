@@ -7,9 +7,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTab.ViewInfo;
 using DX_PCT_Tool.Utils;
-using DX_PCT_Tool.Utils.PDU;
+using static DX_PCT_Tool.Utils.PDU;
 using Newtonsoft.Json.Linq;
 using Renci.SshNet;
 using Renci.SshNet.Common;
@@ -239,6 +238,7 @@ namespace DX_PCT_Tool.Settings
             // set by the Load methods above.
             txtPort.KeyPress += ValidateKeyPress;
             txtRadPort.KeyPress += ValidateKeyPress;
+            txtRadPort1.KeyPress += ValidateKeyPress;
             txtMinPasswordLength.KeyPress += ValidateKeyPress;
             txtMaxPasswordLength.KeyPress += ValidateKeyPress;
         }
@@ -504,21 +504,16 @@ namespace DX_PCT_Tool.Settings
 				}
 				else
 				{
-					// SaveRadiusData runs after the LDAP step whatever that step returned. Calling
-					// Close does not leave this method, so a successful LDAP save still goes on to
-					// the RADIUS save. The form closes if either step returns true.
-					if (SaveLdapData() == true)
-					{
-						this.Close();
-					}
-					else
+					// RADIUS is saved only when the LDAP step passes, and the form closes only
+					// when both pass; otherwise the failing page is brought forward.
+					if (SaveLdapData() == false)
 					{
 						// Index 2 brings the LDAP page forward.
 						xtraTabControl1.SelectedTabPageIndex = 2;
 					}
 
 					// Save RADIUS settings data to the local data structure
-					if (SaveRadiusData() == true)
+					else if (SaveRadiusData() == true)
 					{
 						this.Close();
 					}
@@ -626,14 +621,13 @@ namespace DX_PCT_Tool.Settings
 	        var enable1 = (enable) & 1;
 	        var enable2 = (enable & 0x02) >> 1;
 
-	        // Unlike the LDAP fields, these have no null check, and GetString throws
-	        // ArgumentNullException on a null array. Nothing is trimmed, so any NUL padding stays
-	        // in the text.
-	        var secret1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret1);
-	        var radiusSecret2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret2);
+	        // A fresh configuration leaves these arrays null; they show as empty text, as the LDAP
+	        // fields do. Nothing is trimmed, so any NUL padding stays in the text.
+	        var secret1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret1 ?? new byte[0]);
+	        var radiusSecret2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radius_secret2 ?? new byte[0]);
 	        
-	        var radiushostname1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname1);
-	        var radiushostname2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname2);
+	        var radiushostname1 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname1 ?? new byte[0]);
+	        var radiushostname2 = System.Text.Encoding.Default.GetString(g_pdu_misc.miscfeature.radiushostname2 ?? new byte[0]);
 
             var checkboxChecked = enable1 == 1;
             var checkboxChecked2 = enable2 == 1;
