@@ -45,7 +45,10 @@ namespace DX_PCT_Tool.Tests
         {
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/pdu/pdu.py"));
             string args = $"\"{script}\" --dir \"{Folder(bind)}\" --bind {bind} " + string.Join(" ", more.Select(a => $"\"{a}\""));
-            return Process.Start(new ProcessStartInfo("/usr/bin/python3", args) { UseShellExecute = false, RedirectStandardOutput = true });
+            Process device = Process.Start(new ProcessStartInfo("/usr/bin/python3", args) { UseShellExecute = false, RedirectStandardOutput = true });
+            device.OutputDataReceived += (s, e) => { };  // its log is read from device.log
+            device.BeginOutputReadLine();
+            return device;
         }
 
         public void Dispose()
@@ -64,9 +67,7 @@ namespace DX_PCT_Tool.Tests
         private readonly PduDevices device;
         public FirmwareUploadTests(PduDevices device) { this.device = device; }
 
-        private static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
-        private static DataTable Table(Form form) => (DataTable)Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
+        private static DataTable Table(Form form) => (DataTable)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource;
 
         private static string[][] Rows(Form form) =>
             Table(form).Rows.Cast<DataRow>().OrderBy(r => r["IP Address"]).Select(r => r.ItemArray.Select(v => v.ToString()).ToArray()).ToArray();
@@ -91,24 +92,14 @@ namespace DX_PCT_Tool.Tests
             When(() => DateTime.Now >= at, act);
         }
 
-        /// <summary>Runs act on the dialog window titled title once it shows.</summary>
-        private static void WhenDialog(string title, Action<Form> act)
+        /// <summary>Completes the next folder dialog: opens its tree down to the folder, selects it and presses OK.</summary>
+        private static void ChooseFolder(string folder) => Ui.When<Form>(dialog =>
         {
-            Func<Form> dialog = () => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Text == title);
-            When(() => dialog() != null, () => act(dialog()));
-        }
-
-        /// <summary>Types the path into the open dialog's "File name:" box and presses Open.</summary>
-        private static void ChooseFile(string path) => WhenDialog("Open", dialog =>
-        {
-            Label label = dialog.Controls.OfType<Label>().Single(l => l.Text == "File name:");
-            dialog.Controls.OfType<ComboBox>().Single(c => c.Top == label.Top).Text = path;
-            dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-        });
-
-        /// <summary>Opens the folder tree down to the folder, selects it and presses OK.</summary>
-        private static void ChooseFolder(string folder) => WhenDialog("Browse For Folder", dialog =>
-        {
+            if (dialog.Text != "Browse For Folder")
+            {
+                ChooseFolder(folder);
+                return;
+            }
             TreeView tree = dialog.Controls.OfType<TreeView>().Single();
             Func<TreeNode, string> realPath = n => (string)n.GetType().GetProperty("RealPath", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(n);
             TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "My Computer");
@@ -124,11 +115,11 @@ namespace DX_PCT_Tool.Tests
         /// <summary>Types the address, chooses the scan type and presses Scan.</summary>
         private static void Scan(Form form, string address, int scanType)
         {
-            TextEdit text = Find<TextEdit>(form, "txtIPaddress");
+            TextEdit text = Ui.Find<TextEdit>(form, "txtIPaddress");
             text.Focus();
             text.Text = address;
-            Find<ComboBoxEdit>(form, "listScanType").SelectedIndex = scanType;
-            Find<SimpleButton>(form, "btnScanIpAddr").PerformClick();
+            Ui.Find<ComboBoxEdit>(form, "listScanType").SelectedIndex = scanType;
+            Ui.Find<SimpleButton>(form, "btnScanIpAddr").PerformClick();
         }
 
         [Fact]
@@ -143,7 +134,7 @@ namespace DX_PCT_Tool.Tests
                 After(4000, () =>
                 {
                     rows = Rows(form);
-                    shownPassword = Find<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single()[3, 0].FormattedValue.ToString();
+                    shownPassword = Ui.Find<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single()[3, 0].FormattedValue.ToString();
                     form.Close();
                 });
             });
@@ -167,13 +158,13 @@ namespace DX_PCT_Tool.Tests
                 {
                     scanned = Rows(form);
                     ChooseFolder(folder);
-                    Find<SimpleButton>(form, "btnSaveIpAddress").PerformClick();
+                    Ui.Find<SimpleButton>(form, "btnSaveIpAddress").PerformClick();
                     Ui.Answer = DialogResult.Yes;
-                    Find<SimpleButton>(form, "btnClearTable").PerformClick();
+                    Ui.Find<SimpleButton>(form, "btnClearTable").PerformClick();
                     Ui.Answer = DialogResult.OK;
                     left = Table(form).Rows.Count;
-                    ChooseFile(Path.Combine(folder, "ipList.xlsx"));
-                    Find<SimpleButton>(form, "btnImportIpAddress").PerformClick();
+                    Ui.PickFile(Path.Combine(folder, "ipList.xlsx"));
+                    Ui.Find<SimpleButton>(form, "btnImportIpAddress").PerformClick();
                     When(() => Table(form).Rows.Count == 2, () => { imported = Rows(form); form.Close(); });
                 });
             });
@@ -220,15 +211,15 @@ namespace DX_PCT_Tool.Tests
                 {
                     if (password != null)
                     {
-                        DataGridView grid = Find<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single();
+                        DataGridView grid = Ui.Find<Control>(form, "gridControl1").Controls.OfType<DataGridView>().Single();
                         grid.CurrentCell = grid[3, 0];
                         grid.BeginEdit(true);
                         grid.EditingControl.Text = password;
                     }
-                    ChooseFile(file);
-                    Find<SimpleButton>(form, "btnBrowseFirmware").PerformClick();
-                    text = Find<SimpleButton>(form, "btnFlashFirmware").Text;
-                    Find<SimpleButton>(form, "btnFlashFirmware").PerformClick();
+                    Ui.PickFile(file);
+                    Ui.Find<SimpleButton>(form, "btnBrowseFirmware").PerformClick();
+                    text = Ui.Find<SimpleButton>(form, "btnFlashFirmware").Text;
+                    Ui.Find<SimpleButton>(form, "btnFlashFirmware").PerformClick();
                     Func<string> last = () => Table(form).Rows[0]["Upload Status"].ToString();
                     When(() => last().StartsWith("Upload is failed!") || last().EndsWith("PDU will reboot now!"), () => { status = last(); form.Close(); });
                 });
@@ -283,12 +274,12 @@ namespace DX_PCT_Tool.Tests
 
             Ui.Open(new FirmwareUpload(), form =>
             {
-                SimpleButton browse = Find<SimpleButton>(form, "btnBrowseFirmware"), flash = Find<SimpleButton>(form, "btnFlashFirmware");
-                ChooseFile(Path.Combine(folder, "firmware.bin"));
+                SimpleButton browse = Ui.Find<SimpleButton>(form, "btnBrowseFirmware"), flash = Ui.Find<SimpleButton>(form, "btnFlashFirmware");
+                Ui.PickFile(Path.Combine(folder, "firmware.bin"));
                 browse.PerformClick();
-                chosen = Find<TextEdit>(form, "txtFirmwareFileName").Text;
+                chosen = Ui.Find<TextEdit>(form, "txtFirmwareFileName").Text;
                 flash.PerformClick();
-                ChooseFile(Path.Combine(folder, "zenvoria.fw"));
+                Ui.PickFile(Path.Combine(folder, "zenvoria.fw"));
                 browse.PerformClick();
                 flash.PerformClick();
                 form.Close();

@@ -1,6 +1,7 @@
 // Stand-in members for the firmware tool (Tools/FirmwareUpload): the progress bar and the tool
 // tips of buttons and text boxes, each doing its plain WinForms job.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -10,6 +11,16 @@ namespace DevExpress.XtraEditors
     {
         private readonly ToolTip toolTip = new ToolTip();
         public string ToolTip { get => toolTip.GetToolTip(this); set => toolTip.SetToolTip(this, value); }
+
+        /// <summary>
+        /// Scaled down to a smaller font, a button stays tall enough for its caption, as the
+        /// DevExpress layout keeps it; Mono's button draws no caption in less.
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            Height = Math.Max(Height, Font.Height + 9);
+        }
     }
 
     public partial class TextEdit
