@@ -7,13 +7,18 @@ using Xunit;
 
 namespace DX_PCT_Tool.Tests
 {
-    public class ConfLoadTests
+    public class ConfLoadTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "confload-" + Guid.NewGuid().ToString("N"));
 
         public ConfLoadTests()
         {
             Directory.CreateDirectory(folder);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(folder, true);
         }
 
         /// <summary>
