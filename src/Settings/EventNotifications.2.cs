@@ -1,4 +1,3 @@
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using Renci.SshNet;
 using System;

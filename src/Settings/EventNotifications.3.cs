@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraLayout.Customization;
 using DX_PCT_Tool.Utils;
 
 namespace DX_PCT_Tool.Settings

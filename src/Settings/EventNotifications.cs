@@ -1,13 +1,9 @@
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DX_PCT_Tool.Utils;
-using DX_PCT_Tool.Utils.PDU;
+using static DX_PCT_Tool.Utils.PDU;
 using Renci.SshNet;
 using System;
 using System.Windows.Forms;
-using static DX_PCT_Tool.Utils.DXLabel;
-using static DX_PCT_Tool.Utils.MultiLanguages;
 
 namespace DX_PCT_Tool.Settings
 {
