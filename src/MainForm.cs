@@ -22,6 +22,10 @@ namespace DX_PCT_Tool
         {
             InitializeComponent();
             AddFormButton("Phase Voltage", () => new Home.PhaseVoltage(), true);
+            AddFormButton("Circuit Breakers", () => new Home.CBSettings(), true);
+            AddFormButton("Outlets", () => new Home.Outlets(), true);
+            AddFormButton("SNMP", () => new Settings.SnmpTrapSettings(), true);
+            AddFormButton("Users", () => new Settings.UserSettings(), true);
         }
 
         private void InitializeComponent()
@@ -74,11 +78,9 @@ namespace DX_PCT_Tool
                 Close();
                 return;
             }
-            if (f.SkuNumber != null)
-            {
-                SkuNumber = f.SkuNumber.TrimEnd('\0');
-                Text = "PDU Configuration Tool - " + SkuNumber;
-            }
+            // The Init calls above replaced the configuration, so without a chosen model there is none.
+            SkuNumber = f.SkuNumber?.TrimEnd('\0');
+            Text = "PDU Configuration Tool" + (SkuNumber == null ? "" : " - " + SkuNumber);
         }
 
         /// <summary>
