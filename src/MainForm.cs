@@ -24,6 +24,7 @@ namespace DX_PCT_Tool
             AddFormButton("Phase Voltage", () => new Home.PhaseVoltage(), true);
             AddFormButton("Circuit Breakers", () => new Home.CBSettings(), true);
             AddFormButton("Outlets", () => new Home.Outlets(), true);
+            AddFormButton("Event Notifications", () => new Settings.EventNotifications(), true);
             AddFormButton("SNMP", () => new Settings.SnmpTrapSettings(), true);
             AddFormButton("Users", () => new Settings.UserSettings(), true);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DX_PCT_Tool.Tests
@@ -23,7 +24,7 @@ namespace DX_PCT_Tool.Tests
         /// </summary>
         public static void When<T>(Action<T> act) where T : Form
         {
-            var timer = new Timer { Interval = 50 };
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 if (!(Application.OpenForms.Cast<Form>().LastOrDefault() is T form) || !form.Visible)
@@ -41,21 +42,28 @@ namespace DX_PCT_Tool.Tests
         public static void Run(Form form)
         {
             Messages.Clear();
-            var boxes = new Timer { Interval = 50 };
+            var boxes = new System.Windows.Forms.Timer { Interval = 50 };
             boxes.Tick += (sender, e) => AnswerMessageBoxes();
             DateTime deadline = DateTime.Now.AddSeconds(60);
+            Exception error = null;
             bool timedOut = false;
+            // An exception in a handler ends the run instead of showing Mono's exception dialog.
+            ThreadExceptionEventHandler failed = (sender, e) => error = error ?? e.Exception;
             boxes.Tick += (sender, e) =>
             {
-                if (DateTime.Now < deadline) return;
-                timedOut = true;
-                foreach (Form open in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                    open.Close();
+                timedOut |= DateTime.Now >= deadline;
+                // One form a tick, newest first, so each modal loop unwinds before its owner closes.
+                if (timedOut || error != null)
+                    Application.OpenForms.Cast<Form>().LastOrDefault()?.Close();
             };
+            Application.ThreadException += failed;
             boxes.Start();
             Application.Run(form);
             boxes.Stop();
             boxes.Dispose();
+            Application.ThreadException -= failed;
+            if (error != null)
+                throw new InvalidOperationException("The form failed: " + error.Message, error);
             if (timedOut)
                 throw new TimeoutException("The form did not close; messages: " + string.Join(" | ", Messages));
         }
@@ -71,7 +79,7 @@ namespace DX_PCT_Tool.Tests
             {
                 When<Form>(act);
                 form.ShowDialog(host);
-                host.Close();
+                if (!host.IsDisposed) host.Close();
             };
             Run(host);
         }
