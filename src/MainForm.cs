@@ -27,6 +27,7 @@ namespace DX_PCT_Tool
             AddFormButton("Event Notifications", () => new Settings.EventNotifications(), true);
             AddFormButton("SNMP", () => new Settings.SnmpTrapSettings(), true);
             AddFormButton("Users", () => new Settings.UserSettings(), true);
+            AddFormButton("Firmware Upload", () => new Tools.FirmwareUpload(), false);
         }
 
         private void InitializeComponent()
