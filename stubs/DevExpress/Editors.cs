@@ -159,7 +159,7 @@ namespace DevExpress.XtraEditors.Repository
         public Control OwnerEdit { get; }
         public AppearanceObject Appearance { get; }
         public void BeginInit() { }
-        public void EndInit() { }
+        public virtual void EndInit() { }
     }
 
     public partial class RepositoryItemTextEdit : RepositoryItem
@@ -196,5 +196,12 @@ namespace DevExpress.XtraEditors.Repository
         public bool ImmediatePopup { get; set; }
         public bool UseCtrlScroll { get; set; }
         public bool ValidateOnEnterKey { get; set; }
+
+        /// <summary>A value the designer set before the items now selects its item.</summary>
+        public override void EndInit()
+        {
+            var combo = (ComboBoxEdit)OwnerEdit;
+            if (combo.SelectedIndex < 0) combo.EditValue = combo.Text;
+        }
     }
 }
