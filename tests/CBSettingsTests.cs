@@ -9,22 +9,7 @@ namespace DX_PCT_Tool.Tests
 {
     public class CBSettingsTests
     {
-        /// <summary>
-        /// Opens the form on the present configuration, lets edit change it, clicks Save &amp;
-        /// Exit and tells whether the form closed.
-        /// </summary>
-        private static bool EditAndSave(System.Action<Form> edit)
-        {
-            bool closed = false;
-            Ui.Open(new CBSettings(), f =>
-            {
-                edit(f);
-                Ui.Click(Ui.Find<LabelControl>(f, "labelControl5"));
-                closed = !f.Visible;
-                f.Close();
-            });
-            return closed;
-        }
+        private static bool EditAndSave(System.Action<Form> edit) => Ui.EditAndSave(new CBSettings(), edit);
 
         private static string Name(byte[] stored) => Encoding.Default.GetString(stored).TrimEnd('\0');
 

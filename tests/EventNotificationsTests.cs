@@ -32,7 +32,7 @@ namespace DX_PCT_Tool.Tests
                 pssc = Row(f, "PSSC");
                 Ui.Click(Ui.Find<CheckEdit>(f, "chkEmailURSC"));
                 Ui.Click(Ui.Find<CheckEdit>(f, "chkSyslogURSC"));
-                Ui.Click(Ui.Find<LabelControl>(f, "labelControl5"));
+                Ui.SaveAndExit(f);
                 closed = !f.Visible;
             });
             Ui.Open(new EventNotifications(), f =>

@@ -30,11 +30,6 @@ namespace DX_PCT_Tool.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
-        /// <summary>Clicks "Control Outlets" (a label, so it has no PerformClick).</summary>
-        private static void SaveAndExit(Form form) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form.Controls.Find("labelControl5", true)[0], new object[] { EventArgs.Empty });
-
         private static string[] Shown(DataGridView grid, int row) =>
             grid.Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue.ToString()).ToArray();
 
@@ -56,7 +51,7 @@ namespace DX_PCT_Tool.Tests
                 Type(grid, 2, 0, "Rack A");
                 Type(grid, 2, 5, "1800");
                 Toggle(grid, 2, 8);
-                SaveAndExit(form);
+                Ui.SaveAndExit(form);
             });
 
             Assert.Equal(new[] { "OUTLET3", (a.actpowerlowercritical / 1000).ToString(), "True", (a.actpowerlowerwarning / 1000).ToString(), "True",
@@ -92,7 +87,7 @@ namespace DX_PCT_Tool.Tests
             {
                 DataGridView grid = Grid(form);
                 Type(grid, 5, column, text);
-                SaveAndExit(form);
+                Ui.SaveAndExit(form);
                 Assert.True(form.Visible);
                 errors = grid.Rows.Cast<DataGridViewRow>().Select(r => r.ErrorText).ToArray();
                 form.Close();
@@ -113,7 +108,7 @@ namespace DX_PCT_Tool.Tests
             Ui.Open(new Outlets(), form =>
             {
                 rows = Grid(form).Rows.Count;
-                SaveAndExit(form);
+                Ui.SaveAndExit(form);
             });
 
             Assert.Equal(0, rows);

@@ -15,15 +15,7 @@ namespace DX_PCT_Tool.Tests
         private static bool EditAndSave(System.Action<Form> edit)
         {
             SkuCatalogTests.CreateConfiguration(2, out _);
-            bool closed = false;
-            Ui.Open(new PhaseVoltage(), f =>
-            {
-                edit(f);
-                Ui.Click(Ui.Find<LabelControl>(f, "labelControl5"));
-                closed = !f.Visible;
-                f.Close();
-            });
-            return closed;
+            return Ui.EditAndSave(new PhaseVoltage(), edit);
         }
 
         [Fact]

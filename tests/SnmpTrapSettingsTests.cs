@@ -21,7 +21,7 @@ namespace DX_PCT_Tool.Tests
             Ui.Open(new SnmpTrapSettings(), f =>
             {
                 edit(f);
-                if (save) Ui.Click(Ui.Find<LabelControl>(f, "labelControl5"));
+                if (save) Ui.SaveAndExit(f);
                 check?.Invoke(f);
                 f.Close();
             });

@@ -85,6 +85,28 @@ namespace DX_PCT_Tool.Tests
         }
 
         /// <summary>
+        /// Opens the form as the main window's buttons do, lets edit change it, clicks its
+        /// "Save &amp; Exit" title label and tells whether the form closed.
+        /// </summary>
+        public static bool EditAndSave(Form form, Action<Form> edit)
+        {
+            bool closed = false;
+            Open(form, f =>
+            {
+                edit(f);
+                SaveAndExit(f);
+                closed = !f.Visible;
+                f.Close();
+            });
+            return closed;
+        }
+
+        /// <summary>
+        /// Clicks the form's "Save &amp; Exit" title label.
+        /// </summary>
+        public static void SaveAndExit(Form form) => Click(Find<Control>(form, "labelControl5"));
+
+        /// <summary>
         /// Clicks a control as the mouse does (labels included).
         /// </summary>
         public static void Click(Control control)

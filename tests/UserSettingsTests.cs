@@ -59,7 +59,6 @@ namespace DX_PCT_Tool.Tests
             Ui.Find<SimpleButton>(f, "btnAddUser").PerformClick();
         }
 
-        private static void SaveAndExit(Form f) => Ui.Click(Ui.Find<LabelControl>(f, "labelControl5"));
 
         [Fact]
         public void AddsAUserAndARoleAndSavesEveryTab()
@@ -80,7 +79,7 @@ namespace DX_PCT_Tool.Tests
                 Ui.Find<CheckEdit>(f, "chkRadEnable1").Checked = true;
                 Ui.Find<ComboBoxEdit>(f, "lstSessionTimeoutValue").SelectedItem = "30";
                 Ui.Find<ComboBoxEdit>(f, "lstLockoutTime").SelectedIndex = 14;
-                SaveAndExit(f);
+                Ui.SaveAndExit(f);
             });
 
             Assert.True(closed);
@@ -148,7 +147,7 @@ namespace DX_PCT_Tool.Tests
                 rows = GridColumn(f, "gridControlUser", "Username").Length;
                 mark = Ui.Find<TextEdit>(f, "txtUsername").BackColor;
                 FillLdapAndRadius(f);
-                SaveAndExit(f);
+                Ui.SaveAndExit(f);
             });
 
             Assert.Equal(16, rows);
@@ -190,7 +189,7 @@ namespace DX_PCT_Tool.Tests
             {
                 FillLdapAndRadius(f);
                 Type(f, "txtBaseDn", "");
-                SaveAndExit(f);
+                Ui.SaveAndExit(f);
                 shown = Ui.Find<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex;
                 mark = Ui.Find<TextEdit>(f, "txtBaseDn").BackColor;
             });
