@@ -110,6 +110,27 @@ namespace DX_PCT_Tool.Tests
         }
 
         [Fact]
+        public void ConfIniOfAnUnknownModelAsksForItsBinAndExitsOnAnotherFile()
+        {
+            SkuCatalogTests.CreateConfiguration(2, out _);
+            PDU.g_pdu_misc.configfile.sku = System.Text.Encoding.ASCII.GetBytes("ZPNONE".PadRight(16, '\0'));
+            string path = WriteConf(PDU.EEP_Ver);
+            var main = new MainForm();
+            Ui.When<SKUTypeModel>(dialog =>
+            {
+                Ui.PickFile(path, () => Ui.PickFile(path));
+                Ui.Find<SimpleButton>(dialog, "Upload_Conf").PerformClick();
+            });
+
+            Ui.Run(main);
+
+            Assert.Contains(Ui.Messages, m => m.Contains("Please select the right ZPNONE.bin"));
+            Assert.Contains(Ui.Messages, m => m.Contains("Application Will Exit"));
+            Assert.False(PDU.Conf_success_flag);
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
         public void BinRecordBecomesTheModelWithItsCountsClamped()
         {
             byte[] record = new byte[Marshal.SizeOf(typeof(PDU.pdu_feature))];

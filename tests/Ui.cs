@@ -123,19 +123,21 @@ namespace DX_PCT_Tool.Tests
         }
 
         /// <summary>
-        /// Completes the next open-file dialog as a user does: types the path and presses Open.
+        /// Completes the next open-file dialog as a user does: types the path and presses Open;
+        /// then runs next.
         /// </summary>
-        public static void PickFile(string path)
+        public static void PickFile(string path, Action next = null)
         {
             When<Form>(dialog =>
             {
                 if (dialog.GetType().DeclaringType != typeof(CommonDialog))
                 {
-                    PickFile(path);
+                    PickFile(path, next);
                     return;
                 }
                 All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                next?.Invoke();
             });
         }
 
