@@ -85,21 +85,30 @@ namespace DX_PCT_Tool.Tests
         }
 
         /// <summary>
-        /// Opens the form as the main window's buttons do, lets edit change it, clicks its
-        /// "Save &amp; Exit" title label and tells whether the form closed.
+        /// Opens the form as the main window's buttons do, lets act drive it and tells whether the
+        /// form closed itself; the form is closed afterwards either way.
         /// </summary>
-        public static bool EditAndSave(Form form, Action<Form> edit)
+        public static bool Drive(Form form, Action<Form> act)
         {
             bool closed = false;
             Open(form, f =>
             {
-                edit(f);
-                SaveAndExit(f);
+                act(f);
                 closed = !f.Visible;
                 f.Close();
             });
             return closed;
         }
+
+        /// <summary>
+        /// Drives the form: lets edit change it, clicks its "Save &amp; Exit" title label and
+        /// tells whether the form closed.
+        /// </summary>
+        public static bool EditAndSave(Form form, Action<Form> edit) => Drive(form, f =>
+        {
+            edit(f);
+            SaveAndExit(f);
+        });
 
         /// <summary>
         /// Clicks the form's "Save &amp; Exit" title label.

@@ -20,14 +20,7 @@ namespace DX_PCT_Tool.Tests
         private static bool Drive(Action<Form> act)
         {
             SkuCatalogTests.CreateConfiguration(0, out _);
-            bool closed = false;
-            Ui.Open(new UserSettings(), f =>
-            {
-                act(f);
-                closed = !f.Visible;
-                f.Close();
-            });
-            return closed;
+            return Ui.Drive(new UserSettings(), act);
         }
 
         private static void ShowTab(Form f, int index) => Ui.Find<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = index;
