@@ -127,6 +127,23 @@ namespace DX_PCT_Tool.Tests
         }
 
         [Fact]
+        public void AV3ReceiverSavedWithItsSecurityLevelClearedReopensWithTheBoxEmpty()
+        {
+            SkuCatalogTests.CreateConfiguration(1, out _);
+            Open(f =>
+            {
+                ValidManagers(f);
+                V3Receiver(f, 2, "trapuser", "10.0.0.9");
+                Ui.Find<ComboBoxEdit>(f, "cbV3SecLvl2").SelectedIndex = -1;
+            });
+            string shown = null;
+            Open(f => shown = Ui.Find<ComboBoxEdit>(f, "cbV3SecLvl2").SelectedIndex + "/" + Ui.Find<ComboBoxEdit>(f, "cbV3SecLvl2").Text, save: false);
+
+            Assert.Equal(3u, PDU.g_pdu_misc.miscfeature.snmp_conf.v3_servers[1].auth_type);
+            Assert.Equal("-1/", shown);
+        }
+
+        [Fact]
         public void EqualPortsAreRefusedOnTheGeneralTab()
         {
             AssertRefused(f => Set(f, "txtSnmpTrapPort", "161"), 0, "txtSnmpTrapPort");

@@ -2,7 +2,6 @@
 // the plain System.Windows.Forms control that does its job (a TextEdit is a TextBox, ...).
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
@@ -11,13 +10,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum FormBorderEffect { Shadow }
+    public enum ImageAlignToText { LeftCenter }
 
     public partial class ImageOptions
     {
         public SvgImage SvgImage { get; set; }
-        public Image Image { get; set; }
     }
 
     public partial class XtraForm : Form
@@ -83,6 +81,12 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit() { Properties = new RepositoryItemComboBox(this); }
         public RepositoryItemComboBox Properties { get; }
         public object StyleController { get; set; }
+        /// <summary>An index past the items selects nothing, as the DevExpress combo does.</summary>
+        public override int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set => base.SelectedIndex = value < Items.Count ? value : -1;
+        }
         public object EditValue
         {
             get => SelectedItem ?? (object)Text;
@@ -93,15 +97,11 @@ namespace DevExpress.XtraEditors
     public partial class XtraOpenFileDialog : Component
     {
         public string FileName { get; set; } = "";
-        public string Filter { get; set; } = "";
-        public string Title { get; set; } = "";
-        public string InitialDirectory { get; set; } = "";
-        public DialogResult ShowDialog() => ShowDialog(null);
-        public DialogResult ShowDialog(IWin32Window owner)
+        public DialogResult ShowDialog()
         {
-            using (var dialog = new OpenFileDialog { FileName = FileName, Filter = Filter, Title = Title, InitialDirectory = InitialDirectory })
+            using (var dialog = new OpenFileDialog { FileName = FileName })
             {
-                DialogResult result = dialog.ShowDialog(owner);
+                DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK) FileName = dialog.FileName;
                 return result;
             }
@@ -112,13 +112,11 @@ namespace DevExpress.XtraEditors
     {
         public string SelectedPath { get; set; } = "";
         public string Title { get; set; } = "";
-        public string Description { get; set; } = "";
-        public DialogResult ShowDialog() => ShowDialog(null);
-        public DialogResult ShowDialog(IWin32Window owner)
+        public DialogResult ShowDialog()
         {
-            using (var dialog = new FolderBrowserDialog { SelectedPath = SelectedPath, Description = Title != "" ? Title : Description })
+            using (var dialog = new FolderBrowserDialog { SelectedPath = SelectedPath, Description = Title })
             {
-                DialogResult result = dialog.ShowDialog(owner);
+                DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK) SelectedPath = dialog.SelectedPath;
                 return result;
             }
@@ -127,20 +125,16 @@ namespace DevExpress.XtraEditors
 
     public static partial class XtraMessageBox
     {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Combo, DropDown, Ellipsis, Delete, OK, Close, Right, Left, Up, Down, Plus, Minus }
+    public enum ButtonPredefines { Combo }
 
     public partial class EditorButton
     {
-        public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
     }
@@ -168,7 +162,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTextEdit() : this(null) { }
         public RepositoryItemTextEdit(Control owner) : base(owner) { }
         public string NullValuePrompt { get; set; }
-        public bool UseSystemPasswordChar { get; set; }
         public int MaxLength
         {
             get => (OwnerEdit as TextBoxBase)?.MaxLength ?? 0;

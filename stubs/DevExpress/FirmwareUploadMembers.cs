@@ -1,5 +1,6 @@
-// Stand-in members for the firmware tool (Tools/FirmwareUpload): the progress bar and the tool
-// tips of buttons and text boxes, each doing its plain WinForms job.
+// Stand-in additions for DevExpress.XtraEditors (DevExpress WinForms, not served here) that the
+// firmware tool (Tools/FirmwareUpload) needs: the progress bar and the tool tips of buttons and
+// text boxes, each doing its plain WinForms job.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

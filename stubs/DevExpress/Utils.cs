@@ -13,9 +13,7 @@ namespace DevExpress.Utils
     {
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
-        public bool UseTextOptions { get; set; }
     }
 
     /// <summary>Colours and font of a control; set values go to the owning control.</summary>
@@ -51,7 +49,6 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
         public void SetToolTip(Control control, string text) => toolTip.SetToolTip(control, text);
-        public string GetToolTip(Control control) => toolTip.GetToolTip(control);
         public void ShowHint(string text, Control control) => toolTip.Show(text, control, 0, control.Height, 5000);
         protected override void Dispose(bool disposing)
         {
@@ -113,7 +110,6 @@ namespace DevExpress.Utils.Layout
         }
         public EntityCollection<TablePanelColumn> Columns { get; }
         public EntityCollection<TablePanelRow> Rows { get; }
-        public bool UseSkinIndents { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
 
