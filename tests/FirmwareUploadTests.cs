@@ -14,8 +14,9 @@ using Timer = System.Windows.Forms.Timer;
 namespace DX_PCT_Tool.Tests
 {
     /// <summary>
-    /// The stand-in device (stubs/pdu/pdu.py) as a PDU on 127.0.0.1 and as a device that answers
-    /// SNMP with another description on 127.0.0.2; both log into their folder under Dir.
+    /// The stand-in device (stubs/pdu/pdu.py) as a PDU on 127.0.0.1, and as devices that answer SNMP
+    /// with another description on 127.0.0.2 (neither its certificate nor its SSH host key trusted)
+    /// and 127.0.0.3 (its SSH host key not trusted); each logs into its folder under Dir.
     /// </summary>
     public sealed class PduDevices : IDisposable
     {
@@ -24,8 +25,9 @@ namespace DX_PCT_Tool.Tests
 
         public PduDevices()
         {
-            devices = new[] { Start("127.0.0.1"), Start("127.0.0.2", "--sysdescr", "Linux router", "--no-plink-cache") };
-            foreach (string bind in new[] { "127.0.0.1", "127.0.0.2" })
+            devices = new[] { Start("127.0.0.1"), Start("127.0.0.2", "--sysdescr", "Linux router", "--no-plink-cache", "--no-mono-trust"),
+                Start("127.0.0.3", "--sysdescr", "Linux router", "--no-plink-cache") };
+            foreach (string bind in new[] { "127.0.0.1", "127.0.0.2", "127.0.0.3" })
                 for (int i = 0; !Log(bind).Contains("PDU stand-in on"); i++)
                 {
                     if (i == 300) throw new TimeoutException("the stand-in device did not start: " + Log(bind));
@@ -184,29 +186,33 @@ namespace DX_PCT_Tool.Tests
             Ui.Open(new FirmwareUpload(), form =>
             {
                 Scan(form, "127.0.0.1-a", 1);
+                Scan(form, "127.0.0.1-300", 1);
+                Scan(form, "10.1", 1);
                 Scan(form, "127.0.0.1-3", 0);
                 rows = Table(form).Rows.Count;
                 form.Close();
             });
 
-            Assert.Equal(new[] { "Please enter valid IP address range for scan.", "Please select type of scan you want to perform." }, Ui.Messages);
+            Assert.Equal(new[] { "Please enter valid IP address range for scan.", "Please enter valid IP address range for scan.",
+                "Please enter valid IP address range for scan.", "Please select type of scan you want to perform." }, Ui.Messages);
             Assert.Equal(0, rows);
         }
 
         /// <summary>
-        /// Scans 127.0.0.1, optionally types another password into its row, browses for a file of
-        /// that name and flashes it; returns the row's last status and what the device logged meanwhile.
+        /// Scans the address for pingable devices, optionally types another password into its row,
+        /// browses for a file of that name and flashes it; returns the row's last status and what the
+        /// device logged meanwhile.
         /// </summary>
-        private string Flash(string fileName, out string button, out string logged, string password = null)
+        private string Flash(string fileName, out string button, out string logged, string password = null, string address = "127.0.0.1")
         {
             string file = Path.Combine(Directory.CreateDirectory(Path.Combine(device.Dir, "files")).FullName, fileName);
             File.WriteAllText(file, "contents of " + fileName);
-            int logStart = device.Log("127.0.0.1").Length;
+            int logStart = device.Log(address).Length;
             string status = null, text = null;
 
             Ui.Open(new FirmwareUpload(), form =>
             {
-                Scan(form, "127.0.0.1", 1);
+                Scan(form, address, 2);
                 When(() => Table(form).Rows.Count == 1, () =>
                 {
                     if (password != null)
@@ -226,7 +232,7 @@ namespace DX_PCT_Tool.Tests
             });
 
             button = text;
-            logged = device.Log("127.0.0.1").Substring(logStart);
+            logged = device.Log(address).Substring(logStart);
             return status;
         }
 
@@ -261,6 +267,18 @@ namespace DX_PCT_Tool.Tests
             Assert.Equal("Upload is failed! Please check IP and Credential information.", status);
             Assert.Contains("FTP 127.0.0.1: login refused for 'admin'", logged);
             Assert.DoesNotContain("FILE RECEIVED", logged);
+            Assert.DoesNotContain("COMMAND", logged);
+        }
+
+        [Theory]
+        [InlineData("127.0.0.2", false)]  // its certificate is not trusted: nothing is sent
+        [InlineData("127.0.0.3", true)]   // its SSH host key is not trusted: no command is sent
+        public void AnUntrustedDeviceFailsTheUpload(string address, bool received)
+        {
+            string status = Flash("zenvoria.fw", out _, out string logged, address: address);
+
+            Assert.Equal("Upload is failed! Please check IP and Credential information.", status);
+            Assert.Equal(received, logged.Contains("FILE RECEIVED"));
             Assert.DoesNotContain("COMMAND", logged);
         }
 

@@ -72,14 +72,11 @@ namespace DX_PCT_Tool.Tools
             int ipv6_flag = 0;
 
             IPAddress address;
-            if (IPAddress.TryParse(txtIPaddress.Text, out address))
+            if (IPAddress.TryParse(txtIPaddress.Text, out address) && address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
             {
-                if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6)
-                {
-                    ipv6_flag = 1;
-                }
+                ipv6_flag = 1;
             }
-            else if (string.IsNullOrEmpty(ipRange) || (!match.Success && !match2.Success))
+            else if (string.IsNullOrEmpty(ipRange) || (!match.Success && !match2.Success) || ipRange.Split('.', '-').Any(octet => Int32.Parse(octet) > 255))
             {
                 MessageBox.Show("Please enter valid IP address range for scan.");
                 return;
@@ -96,7 +93,7 @@ namespace DX_PCT_Tool.Tools
                 ipaddrs = ipRange.Split('-');
                 startIP = ipaddrs[0].Split('.');
                 endIP = ipaddrs[1];
-                totalProcess = Int32.Parse(endIP) - Int32.Parse(startIP[3]);
+                totalProcess = Int32.Parse(endIP) - Int32.Parse(startIP[3]) + 1;
                 Console.WriteLine($"ipaddrs: {ipaddrs}startIP:{startIP}endIP{endIP}totalProcess{totalProcess}");
             }
             else
@@ -111,7 +108,7 @@ namespace DX_PCT_Tool.Tools
                 }
                 else
                 {
-                    totalProcess = 2;
+                    totalProcess = 1;
                 }
             }
 
@@ -204,7 +201,7 @@ namespace DX_PCT_Tool.Tools
         private void UpdateProgressBarStatus(IProgress<DX_PCT_Tool.Utils.ProgressReport> progress, int totalProcess)
         {
             ProgressReport report = new ProgressReport();
-            report.PercentageComplete = ++pingIndex * 100 / totalProcess;
+            report.PercentageComplete = pingIndex++ * 100 / totalProcess;
             progress.Report(report);
         }
 
@@ -235,12 +232,12 @@ namespace DX_PCT_Tool.Tools
         {
             await Task.Run(() =>
             {
-                Ping pingSender = new Ping();
-                PingReply reply = pingSender.Send(ipAddress);
+                PingReply reply;
+                using (Ping pingSender = new Ping())
+                    reply = pingSender.Send(ipAddress);
                 if (reply.Status == IPStatus.Success)
                 {
-                    MethodToAdd(new string[] { ipIndex.ToString(), ipAddress.ToString(), "admin", "12345678", "" });
-                    ipIndex++;
+                    MethodToAdd(new string[] { (System.Threading.Interlocked.Increment(ref ipIndex) - 1).ToString(), ipAddress.ToString(), "admin", "12345678", "" });
                 }
             });
         }
@@ -257,8 +254,9 @@ namespace DX_PCT_Tool.Tools
             {
                 try
                 {
-                    Ping pingSender = new Ping();
-                    PingReply reply = pingSender.Send(ipAddress);
+                    PingReply reply;
+                    using (Ping pingSender = new Ping())
+                        reply = pingSender.Send(ipAddress);
                     if (reply.Status == IPStatus.Success)
                     {
                         IList<Variable> result = Messenger.Get(VersionCode.V1,
@@ -270,8 +268,7 @@ namespace DX_PCT_Tool.Tools
                         {
                             if (item.Data.ToString().Replace(" ", string.Empty).ToLower().Substring(0, 11) == "zenvoriapdu")
                             {
-                                MethodToAdd(new string[] { ipIndex.ToString(), ipAddress.ToString(), "admin", "12345678", item.Data.ToString() });
-                                ipIndex++;
+                                MethodToAdd(new string[] { (System.Threading.Interlocked.Increment(ref ipIndex) - 1).ToString(), ipAddress.ToString(), "admin", "12345678", item.Data.ToString() });
                             }
                         }
                     }
@@ -324,10 +321,16 @@ namespace DX_PCT_Tool.Tools
             if (xlsFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application(); // Excel Object
-                Microsoft.Office.Interop.Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(xlsFileDialog.FileName);
-                await ReadExcelFileAsync(xlWorkbook, progress);
-                xlWorkbook.Close();// Releases the excel sheet
-                xlApp.Quit();
+                try
+                {
+                    Microsoft.Office.Interop.Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(xlsFileDialog.FileName);
+                    await ReadExcelFileAsync(xlWorkbook, progress);
+                    xlWorkbook.Close();// Releases the excel sheet
+                }
+                finally
+                {
+                    xlApp.Quit();
+                }
             }
         }
 
@@ -391,7 +394,7 @@ namespace DX_PCT_Tool.Tools
                 ftpsRequest.UsePassive = true;
                 ftpsRequest.Method = WebRequestMethods.Ftp.UploadFile;
                 ftpsRequest.Credentials = new NetworkCredential(username, password);
-                ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptAllCertifications);
+                ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptValidCertifications);
 
                 using (Stream fileStream = File.OpenRead(filePath))
                 using (Stream ftpStream = await ftpsRequest.GetRequestStreamAsync())
@@ -406,17 +409,17 @@ namespace DX_PCT_Tool.Tools
         }
 
         /// <summary>
-        /// Allow all callback for ftps protocol to upload.
+        /// Callback for ftps protocol to upload: accepts only a certificate that validates for the device.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="certificate"></param>
         /// <param name="chain"></param>
         /// <param name="sslPolicyErrors"></param>
         /// <returns></returns>
-        private bool AcceptAllCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-                                             System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        private bool AcceptValidCertifications(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
+                                               System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            return sslPolicyErrors == SslPolicyErrors.None;
         }
 
         OpenFileDialog fd;
@@ -432,13 +435,14 @@ namespace DX_PCT_Tool.Tools
             fd = new OpenFileDialog();
             if (fd.ShowDialog() == DialogResult.OK)
             {
-                fileInfo = new FileInfo(fd.FileName);
-                if ((fileInfo.Name != "zenvoria.tar") && (fileInfo.Name != "conf.ini") && (fileInfo.Name != "zenvoria.fw"))
+                FileInfo chosen = new FileInfo(fd.FileName);
+                if ((chosen.Name != "zenvoria.tar") && (chosen.Name != "conf.ini") && (chosen.Name != "zenvoria.fw"))
                 {
                     MessageBox.Show("Please choose either zenvoria.tar or zenvoria.fw or conf.ini files only!.");
                 }
                 else
                 {
+                    fileInfo = chosen;
                     txtFirmwareFileName.Text = fd.FileName;
                     btnFlashFirmware.Text = fileInfo.Name == "conf.ini" ? "Upload Configuration" : "Upload Firmware";
                 }
@@ -464,8 +468,8 @@ namespace DX_PCT_Tool.Tools
         /// <param name="userName"></param>
         /// <param name="password"></param>
         /// <param name="cmd"></param>
-        /// <returns></returns>
-        public async Task RequestInfoAsync(string remoteHost, string userName, string password, string cmd)
+        /// <returns>Whether the SSH session ran to its end.</returns>
+        public async Task<bool> RequestInfoAsync(string remoteHost, string userName, string password, string cmd)
         {
                 bool changePassword = callWebServices(remoteHost, userName, password);
                 string plink_path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "plink.exe");
@@ -473,7 +477,7 @@ namespace DX_PCT_Tool.Tools
                 System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo()
                 {
                     FileName = plink_path,
-                    Arguments = string.Format("-ssh {0} -pw {1}", QuoteArgument(userName + "@" + remoteHost), QuoteArgument(password)),
+                    Arguments = string.Format("-ssh -batch {0} -pw {1}", QuoteArgument(userName + "@" + remoteHost), QuoteArgument(password)),
                     RedirectStandardError = true,
                     RedirectStandardOutput = true,
                     RedirectStandardInput = true,
@@ -481,18 +485,22 @@ namespace DX_PCT_Tool.Tools
                     CreateNoWindow = true
                 };
 
-                Process p = System.Diagnostics.Process.Start(psi);
-                System.IO.StreamReader reader = p.StandardOutput;
-            
-                using (System.IO.StreamWriter strw = p.StandardInput)
+                using (Process p = System.Diagnostics.Process.Start(psi))
                 {
-                        //Trust server fingerprint
-                        await strw.WriteAsync("y" + "\r");
-                        await strw.WriteAsync(cmd + "\r");
-                        await strw.WriteAsync("Y" + "\r");
-                        strw.WriteLine("exit");
+                    System.IO.StreamReader reader = p.StandardOutput;
+                    Task<string> output = reader.ReadToEndAsync(), errors = p.StandardError.ReadToEndAsync();
+
+                    using (System.IO.StreamWriter strw = p.StandardInput)
+                    {
+                            //The server fingerprint must already be trusted: -batch refuses an unknown or changed one
+                            await strw.WriteAsync(cmd + "\r");
+                            await strw.WriteAsync("Y" + "\r");
+                            strw.WriteLine("exit");
+                    }
+                    p.WaitForExit();
+                    await Task.WhenAll(output, errors);
+                    return p.ExitCode == 0;
                 }
-                p.WaitForExit();
         }
 
         /// <summary>
@@ -519,7 +527,7 @@ namespace DX_PCT_Tool.Tools
             webrequest.UseDefaultCredentials = true;
             webrequest.Proxy.Credentials = System.Net.CredentialCache.DefaultCredentials;
             webrequest.ContentType = "application/json";
-            webrequest.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => true;
+            webrequest.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
             return webrequest;
         }
 
@@ -639,7 +647,7 @@ namespace DX_PCT_Tool.Tools
                             if (antecedent.Result)
                             {
                                 MethodToUpdate(ipAddress, CMD_SUCCESS + CMD_RESTART);
-                                RequestInfoAsync(ipAddress, username, password, FIRMWARE_CMD).ContinueWith(res => MethodToUpdate(ipAddress, CMD_SUCCESS + CMD_WAIT));
+                                RequestInfoAsync(ipAddress, username, password, FIRMWARE_CMD).ContinueWith(res => MethodToUpdate(ipAddress, !res.IsFaulted && res.Result ? CMD_SUCCESS + CMD_WAIT : CMD_FAIL));
                             }
                             else
                             {
@@ -655,7 +663,7 @@ namespace DX_PCT_Tool.Tools
                             {
                                 Console.WriteLine("Continue with table update. Requesting for SSH command. ");
                                 MethodToUpdate(ipAddress, CMD_SUCCESS + CMD_RESTART);
-                                RequestInfoAsync(ipAddress, username, password, CONF_CMD).ContinueWith(res => MethodToUpdate(ipAddress, CMD_SUCCESS + CMD_WAIT));
+                                RequestInfoAsync(ipAddress, username, password, CONF_CMD).ContinueWith(res => MethodToUpdate(ipAddress, !res.IsFaulted && res.Result ? CMD_SUCCESS + CMD_WAIT : CMD_FAIL));
                             }
                             else
                             {

@@ -110,11 +110,13 @@ class DeviceFTPHandler(TLS_FTPHandler):
         log.info("FTP %s: FILE RECEIVED %s (%d bytes)", self.remote_ip, file, os.path.getsize(file))
 
 
-def make_cert(path):
+def make_cert(args, path):
     key = crypto.PKey()
     key.generate_key(crypto.TYPE_RSA, 2048)
     cert = crypto.X509()
-    cert.get_subject().CN = "pdu-stand-in"
+    cert.set_version(2)
+    cert.get_subject().CN = args.bind
+    cert.add_extensions([crypto.X509Extension(b"subjectAltName", False, b"IP:" + args.bind.encode())])
     cert.set_serial_number(random.getrandbits(63))
     cert.gmtime_adj_notBefore(-3600)
     cert.gmtime_adj_notAfter(365 * 24 * 3600)
@@ -123,6 +125,14 @@ def make_cert(path):
     cert.sign(key, "sha256")
     with open(path, "wb") as f:
         f.write(crypto.dump_certificate(crypto.FILETYPE_PEM, cert) + crypto.dump_privatekey(crypto.FILETYPE_PEM, key))
+    if args.mono_trust:
+        # the program accepts only a certificate that validates, as a user's own trust in the
+        # device's certificate gives: entered in Mono's trust store of this user, by subject hash
+        store = os.path.expanduser("~/.config/.mono/new-certs/Trust")
+        os.makedirs(store, exist_ok=True)
+        with open(os.path.join(store, "%08x.0" % cert.get_subject().hash()), "wb") as f:
+            f.write(crypto.dump_certificate(crypto.FILETYPE_PEM, cert))
+        log.info("FTPS certificate entered in Mono's trust store %s", store)
 
 
 # ---------------------------------------------------------------- HTTP web service
@@ -277,6 +287,8 @@ def main():
     p.add_argument("--change-password", action="store_true", help="login answers change_password: true")
     p.add_argument("--no-plink-cache", dest="plink_cache", action="store_false",
                    help="do not enter the SSH host key in plink's cache (~/.putty/sshhostkeys)")
+    p.add_argument("--no-mono-trust", dest="mono_trust", action="store_false",
+                   help="do not enter the FTPS certificate in Mono's trust store (~/.config/.mono/new-certs/Trust)")
     args = p.parse_args()
 
     for sub in ("fw", "system/conf"):
@@ -289,7 +301,7 @@ def main():
     log.setLevel(logging.INFO)
     logging.getLogger("pyftpdlib").setLevel(logging.INFO)
 
-    make_cert(os.path.join(args.dir, "ftps.pem"))
+    make_cert(args, os.path.join(args.dir, "ftps.pem"))
     authorizer = DummyAuthorizer()
     authorizer.add_user(args.user, args.password, args.dir, perm="elradfmwMT")
     state = {"user": args.user, "password": args.password, "change_password": args.change_password,
