@@ -100,6 +100,23 @@ namespace DX_PCT_Tool.Tests
         }
 
         [Fact]
+        public void AControlValueAbove15ShowsItsAlarmBitsAndSavesUnchanged()
+        {
+            SkuCatalogTests.CreateConfiguration(2, out _);
+            PDU.g_pdu_misc.configfile.outletalarm[2].actpowerctrl = 0x1A;
+            string[] shown = null;
+
+            Ui.Open(new Outlets(), form =>
+            {
+                shown = Shown(Grid(form), 2);
+                Ui.SaveAndExit(form);
+            });
+
+            Assert.Equal(new[] { "False", "True", "False", "True" }, new[] { shown[2], shown[4], shown[6], shown[8] });
+            Assert.Equal(0x1A, PDU.g_pdu_misc.configfile.outletalarm[2].actpowerctrl);
+        }
+
+        [Fact]
         public void OtherModelTypesGetNoRows()
         {
             SkuCatalogTests.CreateConfiguration(1, out _);

@@ -40,6 +40,16 @@ namespace DX_PCT_Tool.Tests
             Assert.Equal(0x00, PDU.g_pdu_misc.configfile.phasealarm[0].volctrl);
         }
 
+        [Fact]
+        public void AControlValueAbove15KeepsItsAlarmBitsOnSave()
+        {
+            SkuCatalogTests.CreateConfiguration(2, out _);
+            PDU.g_pdu_misc.configfile.phasealarm[1].volctrl = 0x15;
+
+            Assert.True(Ui.EditAndSave(new PhaseVoltage(), f => { }));
+            Assert.Equal(0x15, PDU.g_pdu_misc.configfile.phasealarm[1].volctrl);
+        }
+
         [Theory]
         [InlineData("txtLCP1", "")]
         [InlineData("txtHCP3", "261")]

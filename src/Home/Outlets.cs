@@ -103,9 +103,9 @@ namespace DX_PCT_Tool.Home
 
                 // actpowerctrl holds one disable bit per alarm: 0x08 low critical, 0x04 low
                 // warning, 0x02 high warning, 0x01 high critical. A set bit unticks the box, so 0
-                // ticks all four and 15 ticks none. Values above 15 match no case, and the four
-                // boxes stay empty.
-                switch (Utils.PDU.g_pdu_misc.configfile.outletalarm[outletNum-1].actpowerctrl)
+                // ticks all four and 15 ticks none. Only these four bits are matched; SaveOutlets
+                // keeps the bits above them.
+                switch (Utils.PDU.g_pdu_misc.configfile.outletalarm[outletNum-1].actpowerctrl & 0x0F)
                 {
                     case 0:
                         gridView1.SetRowCellValue(gridView1.FocusedRowHandle, gridView1.Columns[2], true);

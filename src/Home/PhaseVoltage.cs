@@ -84,9 +84,8 @@ namespace DX_PCT_Tool.Home
                 // volctrl is a bitmask where a set bit switches an alarm off: 0x8 low critical,
                 // 0x4 low warning, 0x2 high warning, 0x1 high critical. Each case is the checkbox
                 // pattern for that value, e.g. 5 (0x4 | 0x1) leaves low critical and high warning
-                // checked. A value with no matching case leaves all four boxes in their designer
-                // state, unchecked.
-                switch (PDU.g_pdu_misc.configfile.phasealarm[n - 1].volctrl)
+                // checked. Only these four bits are matched; the save keeps the bits above them.
+                switch (PDU.g_pdu_misc.configfile.phasealarm[n - 1].volctrl & 0x0F)
                 {
                     case 0://HCP,HWP,LWP,LCP Enable
 
