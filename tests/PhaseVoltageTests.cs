@@ -54,6 +54,7 @@ namespace DX_PCT_Tool.Tests
         [InlineData("txtLCP1", "")]
         [InlineData("txtHCP3", "261")]
         [InlineData("txtLWP2", "255")]
+        [InlineData("txtDP2", "-1")]
         public void RefusesABadValueAndStaysOpen(string field, string value)
         {
             bool closed = EditAndSave(f => Ui.Find<TextEdit>(f, field).Text = value);

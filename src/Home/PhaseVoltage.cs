@@ -326,24 +326,24 @@ namespace DX_PCT_Tool.Home
                 Util.MarkDefault(txtRP[0]);
                 Util.MarkDefault(txtDP[0]);
 
-                // Each box must be non-empty, parse as an int and be at most 260 (the delay at
-                // most 100). The int.Parse calls below rely on these checks having passed.
-                if(Util.CheckForNullOrEmpty(txtLCP[0]) || !int.TryParse(txtLCP[0].Text, out i) || i > 260)
+                // Each box must be non-empty, parse as an int and be between 0 and 260 (the delay
+                // 0 and 100). The int.Parse calls below rely on these checks having passed.
+                if(Util.CheckForNullOrEmpty(txtLCP[0]) || !int.TryParse(txtLCP[0].Text, out i) || i < 0 || i > 260)
                     return Util.MarkError(txtLCP[0], "Invalid value. Please enter value between 0 - 260", toolTipController1);
 
-                if (Util.CheckForNullOrEmpty(txtLWP[0]) || !int.TryParse(txtLWP[0].Text, out i) || i > 260)
+                if (Util.CheckForNullOrEmpty(txtLWP[0]) || !int.TryParse(txtLWP[0].Text, out i) || i < 0 || i > 260)
                     return Util.MarkError(txtLWP[0], "Invalid value. Please enter value between 0 - 260", toolTipController1);
 
-                if (Util.CheckForNullOrEmpty(txtHWP[0]) || !int.TryParse(txtHWP[0].Text, out i) || i > 260)
+                if (Util.CheckForNullOrEmpty(txtHWP[0]) || !int.TryParse(txtHWP[0].Text, out i) || i < 0 || i > 260)
                     return Util.MarkError(txtHWP[0], "Invalid value. Please enter value between 0 - 260", toolTipController1);
  
-                if (Util.CheckForNullOrEmpty(txtHCP[0]) || !int.TryParse(txtHCP[0].Text, out i)|| i > 260)
+                if (Util.CheckForNullOrEmpty(txtHCP[0]) || !int.TryParse(txtHCP[0].Text, out i)|| i < 0 || i > 260)
                     return Util.MarkError(txtHCP[0], "Invalid value. Please enter value between 0 - 260", toolTipController1);
 
-                if (Util.CheckForNullOrEmpty(txtRP[0]) || !int.TryParse(txtRP[0].Text, out i) || i > 260)
+                if (Util.CheckForNullOrEmpty(txtRP[0]) || !int.TryParse(txtRP[0].Text, out i) || i < 0 || i > 260)
                     return Util.MarkError(txtRP[0], "Invalid value. Please enter value between 0 - 260", toolTipController1);
 
-                if (Util.CheckForNullOrEmpty(txtDP[0]) || !int.TryParse(txtDP[0].Text, out i) || i > 100)
+                if (Util.CheckForNullOrEmpty(txtDP[0]) || !int.TryParse(txtDP[0].Text, out i) || i < 0 || i > 100)
                     return Util.MarkError(txtDP[0], "Invalid value. Please enter value between 0 - 100", toolTipController1);
 
                 // Enabled thresholds must rise strictly from low critical through low warning and
