@@ -256,6 +256,11 @@ namespace DX_PCT_Tool.Home
                     return false;
                 }
                 //validate other Colums values
+                if (string.IsNullOrEmpty(cl) || string.IsNullOrEmpty(wl) || string.IsNullOrEmpty(wh) || string.IsNullOrEmpty(cu))
+                {
+                    outletTable.Rows[row].RowError = "ERROR: Please enter value between 0 - " + actlimit.ToString();
+                    return false;
+                }
                 if (int.Parse(cl) < 0 || int.Parse(cl) > int.Parse(wl) || int.Parse(cl) > int.Parse(wh) || int.Parse(cl) > int.Parse(cu) || int.Parse(cl) > actlimit) 
                 {
                     outletTable.Rows[row].RowError = "ERROR: Low Critical should be less than other Thereshold values or Should be between 0 - "+ actlimit.ToString();
@@ -276,13 +281,13 @@ namespace DX_PCT_Tool.Home
                     outletTable.Rows[row].RowError = "ERROR: High Critical Should be between 0 - " + actlimit.ToString();
                     return false;
                 }
-                if (int.Parse(resettrehsold) < 0 || int.Parse(resettrehsold) > actlimit)
+                if (string.IsNullOrEmpty(resettrehsold) || int.Parse(resettrehsold) < 0 || int.Parse(resettrehsold) > actlimit)
                 {
                     outletTable.Rows[row].RowError = "ERROR: Reset Threshold Should be between 0 - " + actlimit.ToString();
                     return false;
                 }
                 // The delay is bounded at 100 on its own and does not depend on actlimit.
-                if (int.Parse(delay) < 0 || int.Parse(delay) > 100)
+                if (string.IsNullOrEmpty(delay) || int.Parse(delay) < 0 || int.Parse(delay) > 100)
                 {
                     outletTable.Rows[row].RowError = "ERROR: Change Delay Should be between 0 - 100";
                     return false;
