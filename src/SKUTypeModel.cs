@@ -1240,6 +1240,9 @@ namespace DX_PCT_Tool
         private void skuTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            // populateSkuList appends, so the catalog is read again only while nothing is listed.
+            if (ListPduFeature.Count == 0)
+                populateSkuList();
         }
     }
 }

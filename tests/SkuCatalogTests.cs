@@ -10,7 +10,7 @@ namespace DX_PCT_Tool.Tests
     {
         /// <summary>
         /// Starts the main window, picks a catalog model in the model dialog and creates its
-        /// configuration; returns the combo's texts.
+        /// configuration; returns the combo's texts after the pick.
         /// </summary>
         internal static string[] CreateConfiguration(int index, out MainForm main)
         {
@@ -20,8 +20,8 @@ namespace DX_PCT_Tool.Tests
             Ui.When<SKUTypeModel>(dialog =>
             {
                 var combo = (ComboBoxEdit)dialog.Controls.Find("skuTypeListBox", true)[0];
-                listed = combo.Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 combo.SelectedIndex = index;
+                listed = combo.Properties.Items.Cast<object>().Select(o => o.ToString()).ToArray();
                 dialog.btnCreateConfig.PerformClick();
                 Ui.When<MainForm>(m => m.Close());
             });
