@@ -636,6 +636,11 @@ namespace DX_PCT_Tool
                     MessageBox.Show("Select only conf.ini and .bin", message);
                 }
             }
+            // The button carries OK; when no model was loaded the caller sees a cancel instead.
+            if (SkuNumber == null)
+            {
+                DialogResult = DialogResult.Cancel;
+            }
         }
 
         /// <summary>

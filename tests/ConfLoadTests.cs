@@ -131,6 +131,26 @@ namespace DX_PCT_Tool.Tests
         }
 
         [Fact]
+        public void CancelledFileChoiceClosesTheDialogAsCancelled()
+        {
+            PDU.Conf_success_flag = true;
+            SKUTypeModel model = null;
+            var main = new MainForm();
+            Ui.When<SKUTypeModel>(dialog =>
+            {
+                model = dialog;
+                Ui.When<System.Windows.Forms.Form>(fileDialog => fileDialog.Close());
+                Ui.Find<SimpleButton>(dialog, "Upload_Conf").PerformClick();
+                Ui.When<MainForm>(m => m.Close());
+            });
+
+            Ui.Run(main);
+
+            Assert.Equal(System.Windows.Forms.DialogResult.Cancel, model.DialogResult);
+            Assert.Null(main.SkuNumber);
+        }
+
+        [Fact]
         public void BinRecordBecomesTheModelWithItsCountsClamped()
         {
             byte[] record = new byte[Marshal.SizeOf(typeof(PDU.pdu_feature))];
