@@ -472,6 +472,7 @@ namespace DX_PCT_Tool
                 if (start.WaitForExit(60 * 1000) == true)
                 {
                 }
+                start.Dispose();
             }
             catch (System.Exception ex)
             {
