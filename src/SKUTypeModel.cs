@@ -472,6 +472,7 @@ namespace DX_PCT_Tool
                 if (start.WaitForExit(60 * 1000) == true)
                 {
                 }
+                start.Dispose();
             }
             catch (System.Exception ex)
             {
@@ -635,6 +636,11 @@ namespace DX_PCT_Tool
                     const string message = "Warning";
                     MessageBox.Show("Select only conf.ini and .bin", message);
                 }
+            }
+            // The button carries OK; when no model was loaded the caller sees a cancel instead.
+            if (SkuNumber == null)
+            {
+                DialogResult = DialogResult.Cancel;
             }
         }
 
@@ -1240,6 +1246,9 @@ namespace DX_PCT_Tool
         private void skuTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            // populateSkuList appends, so the catalog is read again only while nothing is listed.
+            if (ListPduFeature.Count == 0)
+                populateSkuList();
         }
     }
 }
