@@ -259,7 +259,7 @@ namespace DX_PCT_Tool.Settings {
                 // Turning SNMP off clears both version flags whatever the combo shows.
                 PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v1v2_enable = 0;
                 PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v3_enable = 0;
-                PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.trap_enable = 1;
+                PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.trap_enable = 0;
             }
 
             // uint.Parse throws on empty or out-of-range text. This method must only run after
