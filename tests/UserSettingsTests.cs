@@ -192,6 +192,27 @@ namespace DX_PCT_Tool.Tests
             Assert.Equal(Color.MistyRose, mark);
         }
 
+        [Theory]
+        [InlineData("gridControlUser", 1, "Password", "short")]
+        [InlineData("gridControlUser", 0, "Role", "user")]
+        [InlineData("gridControlRoles", 1, "Role", "usr")]
+        public void ARefusedGridRowKeepsTheStoredUsersAndRoles(string grid, int row, string column, string value)
+        {
+            bool closed = Drive(f =>
+            {
+                FillLdapAndRadius(f);
+                ((System.Data.DataTable)Ui.Find<GridControl>(f, grid).DataSource).Rows[row][column] = value;
+                Ui.SaveAndExit(f);
+            });
+
+            Assert.False(closed);
+            PDU.user_role role = PDU.g_pdu_misc.userrole;
+            Assert.Equal(3, role.usercount);
+            Assert.Equal("manager", new string(role.userauthobject[2].user).TrimEnd('\0'));
+            Assert.Equal(3, role.rolecount);
+            Assert.Equal("manager", new string(role.userroleobject[2].role).TrimEnd('\0'));
+        }
+
         private static string[] GridColumn(Form f, string grid, string column)
         {
             var table = (System.Data.DataTable)Ui.Find<GridControl>(f, grid).DataSource;

@@ -369,7 +369,6 @@ namespace DX_PCT_Tool.Settings
 	        byte counter = 0;
 
 	        //UserTable
-	        g_pdu_misc.userrole.userauthobject = new authobject[16];
 	        // With no rows only the message shows. Every later step sits in the else branch, so
 	        // nothing further is written.
 	        if (userTable.Rows.Count == 0)
@@ -378,10 +377,10 @@ namespace DX_PCT_Tool.Settings
 	        }
 	        else
 	        {
-		        // The admin/admin rule applies only when there is exactly one row. With two or
-		        // more rows this method requires no admin user. Both fields are compared
+		        // The admin/admin rule applies when there is exactly one row. With two or more
+		        // rows at least one of them must have the admin role. Both fields are compared
 		        // lowercased, so "Admin" passes.
-		        if (userTable.Rows.Count == 1)
+		        if (userTable.Rows.Count == 1 || !userTable.Rows.Cast<DataRow>().Any(r => r[3].ToString().ToLower() == "admin"))
 		        {
 			        if (string.Compare(userTable.Rows[0][1].ToString().ToLower(), "admin") != 0 ||
 			            string.Compare(userTable.Rows[0][3].ToString().ToLower(), "admin") != 0)
@@ -392,6 +391,10 @@ namespace DX_PCT_Tool.Settings
 			        }
 		        }
 
+		        // The stored users are kept aside and put back if a row fails validation.
+		        authobject[] storedUsers = g_pdu_misc.userrole.userauthobject;
+		        byte storedUserCount = g_pdu_misc.userrole.usercount;
+		        g_pdu_misc.userrole.userauthobject = new authobject[16];
 		        foreach (DataRow row in userTable.Rows)
 		        {
 			        bool res = ValidateUserTable(row);
@@ -438,11 +441,16 @@ namespace DX_PCT_Tool.Settings
 			        }
 			        else
 			        {
+				        g_pdu_misc.userrole.userauthobject = storedUsers;
+				        g_pdu_misc.userrole.usercount = storedUserCount;
 				        return;
 			        }
 		        }
 
 		        //RoleTable
+		        // The stored roles are kept aside and put back if a row fails validation.
+		        roleobject[] storedRoles = g_pdu_misc.userrole.userroleobject;
+		        byte storedRoleCount = g_pdu_misc.userrole.rolecount;
 		        g_pdu_misc.userrole.userroleobject = new roleobject[16];
 		        // Counting restarts from zero before UpdateRoleObject is called for each grid row.
 		        // Each call receives the row number, name and description as strings.
@@ -459,7 +467,11 @@ namespace DX_PCT_Tool.Settings
 				        UpdateRoleObject(str);
 			        }
 			        else
+			        {
+				        g_pdu_misc.userrole.userroleobject = storedRoles;
+				        g_pdu_misc.userrole.rolecount = storedRoleCount;
 				        return;
+			        }
 		        }
 
 		        //To add Admin, User, Manager role always in to the role base(Cannot Delete)
