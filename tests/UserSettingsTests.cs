@@ -173,22 +173,26 @@ namespace DX_PCT_Tool.Tests
             Assert.Equal(new[] { "admin", "user", "manager" }, roles);
         }
 
-        [Fact]
-        public void AFailingLdapTabKeepsTheFormOpen()
+        [Theory]
+        [InlineData("txtBaseDn", "", 2)]
+        [InlineData("txtPort", "70000", 2)]
+        [InlineData("txtRadSecret1", "", 5)]
+        [InlineData("txtRadPort", "70000", 5)]
+        public void AFailingLdapOrRadiusFieldKeepsTheFormOpen(string field, string text, int tab)
         {
             int shown = -1;
             Color mark = Color.Empty;
             bool closed = Drive(f =>
             {
                 FillLdapAndRadius(f);
-                Type(f, "txtBaseDn", "");
+                Type(f, field, text);
                 Ui.SaveAndExit(f);
                 shown = Ui.Find<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex;
-                mark = Ui.Find<TextEdit>(f, "txtBaseDn").BackColor;
+                mark = Ui.Find<TextEdit>(f, field).BackColor;
             });
 
             Assert.False(closed);
-            Assert.Equal(2, shown);
+            Assert.Equal(tab, shown);
             Assert.Equal(Color.MistyRose, mark);
         }
 

@@ -21,11 +21,12 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtLoginNameAttribute);
             Util.MarkDefault(txtUserEntryObjectClass);
 
-            // Fields are checked in form order. The first empty one is marked and ends the save,
-            // and MarkError's return value becomes the result.
+            // Fields are checked in form order. The first empty one, or a port that is not a
+            // number from 0 to 65535, is marked and ends the save, and MarkError's return value
+            // becomes the result.
             if (Util.CheckForNullOrEmpty(txtLdapServer))
                 return Util.MarkError(txtLdapServer, "Please enter valid LDAP Server Address.", toolTipController1);
-            else if (Util.CheckForNullOrEmpty(txtPort))
+            else if (Util.CheckForNullOrEmpty(txtPort) || !ushort.TryParse(txtPort.Text, out ushort ldapPort))
                 return Util.MarkError(txtPort, "Please enter valid Port number.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtBaseDn))
                 return Util.MarkError(txtBaseDn, "Please enter valid Base DN.", toolTipController1);
@@ -66,9 +67,9 @@ namespace DX_PCT_Tool.Settings
                 // never shortens, so longer text yields a longer array. Encoding.Default is the
                 // system ANSI code page, so characters it cannot map are replaced.
                 PDU.g_pdu_misc.miscfeature.ldaphostname = Encoding.Default.GetBytes(txtLdapServer.Text.PadRight(64, '\0'));
-                // Convert.ToUInt16 throws FormatException for non-numeric text and
-                // OverflowException outside 0 to 65535; the checks above only test for empty text.
-                PDU.g_pdu_misc.miscfeature.ldapport = Convert.ToUInt16(txtPort.Text);
+                // The port check above has already refused text that is not a number from 0 to
+                // 65535.
+                PDU.g_pdu_misc.miscfeature.ldapport = ldapPort;
                 PDU.g_pdu_misc.miscfeature.binddn = Encoding.Default.GetBytes(txtBaseDn.Text.PadRight(128, '\0'));
                 PDU.g_pdu_misc.miscfeature.bindpwd = Encoding.Default.GetBytes(txtBindPassword.Text.PadRight(80, '\0'));
                 PDU.g_pdu_misc.miscfeature.dnforsearch = Encoding.Default.GetBytes(txtSearchUserDn.Text.PadRight(128, '\0'));
@@ -98,13 +99,13 @@ namespace DX_PCT_Tool.Settings
             // server is enabled.
             if (Util.CheckForNullOrEmpty(txtRadSrv))
                 return Util.MarkError(txtRadSrv, "Please enter valid Radius Server Address.", toolTipController1);
-            else if (Util.CheckForNullOrEmpty(txtRadPort))
+            else if (Util.CheckForNullOrEmpty(txtRadPort) || !ushort.TryParse(txtRadPort.Text, out ushort radiusPort1))
                 return Util.MarkError(txtRadPort, "Please enter valid Port number.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSecret))
                 return Util.MarkError(txtRadSecret, "Please enter valid Radius Secret.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSrv1))
                 return Util.MarkError(txtRadSrv1, "Please enter valid Radius Server Address.", toolTipController1);
-            else if (Util.CheckForNullOrEmpty(txtRadPort1))
+            else if (Util.CheckForNullOrEmpty(txtRadPort1) || !ushort.TryParse(txtRadPort1.Text, out ushort radiusPort2))
                 return Util.MarkError(txtRadPort1, "Please enter valid Port number.", toolTipController1);
             else if (Util.CheckForNullOrEmpty(txtRadSecret1))
                 return Util.MarkError(txtRadSecret1, "Please enter valid Radius Secret.", toolTipController1);
@@ -133,11 +134,12 @@ namespace DX_PCT_Tool.Settings
 
 
                 PDU.g_pdu_misc.miscfeature.radiushostname1 = Encoding.Default.GetBytes(txtRadSrv.Text.PadRight(64, '\0'));
-                // Same parse rule as the LDAP port: non-numeric or out-of-range text throws.
-                PDU.g_pdu_misc.miscfeature.radiusport1 = Convert.ToUInt16(txtRadPort.Text);
+                // Same rule as the LDAP port: the checks above have already refused text that is not
+                // a number from 0 to 65535.
+                PDU.g_pdu_misc.miscfeature.radiusport1 = radiusPort1;
                 PDU.g_pdu_misc.miscfeature.radius_secret1 = Encoding.Default.GetBytes(txtRadSecret.Text.PadRight(80, '\0'));
                 PDU.g_pdu_misc.miscfeature.radiushostname2 = Encoding.Default.GetBytes(txtRadSrv1.Text.PadRight(64, '\0'));
-                PDU.g_pdu_misc.miscfeature.radiusport2 = Convert.ToUInt16(txtRadPort1.Text);
+                PDU.g_pdu_misc.miscfeature.radiusport2 = radiusPort2;
                 PDU.g_pdu_misc.miscfeature.radius_secret2 = Encoding.Default.GetBytes(txtRadSecret1.Text.PadRight(80, '\0'));
 
                 return true;
