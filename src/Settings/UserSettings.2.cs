@@ -406,8 +406,8 @@ namespace DX_PCT_Tool.Settings
 
                 // pwdpolicy is a sum of flags: lower case 1, upper case 2, one number 4, special
                 // character 8. For example, lower case with a number is 1 + 4 = 5. With no box
-                // checked no branch matches, and the stored policy keeps its previous value. These
-                // values must stay in step with the cases in LoadPasswordPolicy.
+                // checked the policy is 0. These values must stay in step with the cases in
+                // LoadPasswordPolicy.
                 if (lowercase == true && number == true && spl == true && uppercase == true)
                     PDU.g_pdu_misc.miscfeature.pwdpolicy = 15;
                 else if (lowercase == true && number == true && spl == false && uppercase == true)
@@ -438,6 +438,8 @@ namespace DX_PCT_Tool.Settings
                     PDU.g_pdu_misc.miscfeature.pwdpolicy = 2;
                 else if (lowercase == false && number == false && spl == true && uppercase == false)
                     PDU.g_pdu_misc.miscfeature.pwdpolicy = 8;
+                else
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 0;
 
                 return true;
 
@@ -521,8 +523,8 @@ namespace DX_PCT_Tool.Settings
             PDU.g_pdu_misc.userrole.userauthobject[val].telnumber = "".PadRight(64, '\0').ToCharArray();
             PDU.g_pdu_misc.userrole.userauthobject[val].mailbox = "".PadRight(64, '\0').ToCharArray();
             PDU.g_pdu_misc.userrole.userauthobject[val].user_active = 1;
-            // Every user added here is active and has forcechangepwd set to 1.
-            PDU.g_pdu_misc.userrole.userauthobject[val].forcechangepwd = 1;
+            // Every user added here is active; forcechangepwd follows the row's flag ("1" or "0").
+            PDU.g_pdu_misc.userrole.userauthobject[val].forcechangepwd = (byte)(obj[4] == "1" ? 1 : 0);
             PDU.g_pdu_misc.userrole.userauthobject[val].tempunit = 0;
             PDU.g_pdu_misc.userrole.userauthobject[val].roleid = byte.Parse(obj[3]);
             PDU.g_pdu_misc.userrole.usercount = (byte)(PDU.g_pdu_misc.userrole.usercount + 1);
