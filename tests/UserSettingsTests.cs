@@ -173,23 +173,48 @@ namespace DX_PCT_Tool.Tests
             Assert.Equal(new[] { "admin", "user", "manager" }, roles);
         }
 
-        [Fact]
-        public void AFailingLdapTabKeepsTheFormOpen()
+        [Theory]
+        [InlineData("txtBaseDn", "", 2)]
+        [InlineData("txtPort", "70000", 2)]
+        [InlineData("txtRadSecret1", "", 5)]
+        [InlineData("txtRadPort", "70000", 5)]
+        public void AFailingLdapOrRadiusFieldKeepsTheFormOpen(string field, string text, int tab)
         {
             int shown = -1;
             Color mark = Color.Empty;
             bool closed = Drive(f =>
             {
                 FillLdapAndRadius(f);
-                Type(f, "txtBaseDn", "");
+                Type(f, field, text);
                 Ui.SaveAndExit(f);
                 shown = Ui.Find<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex;
-                mark = Ui.Find<TextEdit>(f, "txtBaseDn").BackColor;
+                mark = Ui.Find<TextEdit>(f, field).BackColor;
             });
 
             Assert.False(closed);
-            Assert.Equal(2, shown);
+            Assert.Equal(tab, shown);
             Assert.Equal(Color.MistyRose, mark);
+        }
+
+        [Theory]
+        [InlineData("gridControlUser", 1, "Password", "short")]
+        [InlineData("gridControlUser", 0, "Role", "user")]
+        [InlineData("gridControlRoles", 1, "Role", "usr")]
+        public void ARefusedGridRowKeepsTheStoredUsersAndRoles(string grid, int row, string column, string value)
+        {
+            bool closed = Drive(f =>
+            {
+                FillLdapAndRadius(f);
+                ((System.Data.DataTable)Ui.Find<GridControl>(f, grid).DataSource).Rows[row][column] = value;
+                Ui.SaveAndExit(f);
+            });
+
+            Assert.False(closed);
+            PDU.user_role role = PDU.g_pdu_misc.userrole;
+            Assert.Equal(3, role.usercount);
+            Assert.Equal("manager", new string(role.userauthobject[2].user).TrimEnd('\0'));
+            Assert.Equal(3, role.rolecount);
+            Assert.Equal("manager", new string(role.userroleobject[2].role).TrimEnd('\0'));
         }
 
         private static string[] GridColumn(Form f, string grid, string column)
