@@ -76,6 +76,7 @@ namespace DX_PCT_Tool.Tests
         [InlineData(1, "20", "ERROR: Low Critical should be less than other Thereshold values or Should be between 0 - 3700")]
         [InlineData(7, "3701", "ERROR: High Critical Should be between 0 - 3700")]
         [InlineData(10, "101", "ERROR: Change Delay Should be between 0 - 100")]
+        [InlineData(3, "", "ERROR: Please enter value between 0 - 3700")]
         [InlineData(0, "", "ERROR: Please enter valid Outlet name.")]
         public void ABadRowIsRefusedWithItsError(int column, string text, string error)
         {

@@ -63,7 +63,14 @@ namespace DevExpress.XtraGrid
             Grid.MouseMove += (s, e) => ToolTipController?.ShowActiveObjectInfo(this, Grid, new Point(e.X + Grid.Left, e.Y + Grid.Top));
         }
 
-        private void CommitTyped(object sender, EventArgs e) => Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        private void CommitTyped(object sender, EventArgs e)
+        {
+            // A cleared cell of a column that is not text holds no value, as the real grid's does.
+            if (((Control)sender).Text == "" && Grid.CurrentCell.ValueType != typeof(string))
+                Grid.CurrentCell.Value = DBNull.Value;
+            else
+                Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
 
         public object DataSource
         {
