@@ -5,9 +5,12 @@ namespace DX_PCT_Tool.Home
     public partial class CBSettings : XtraForm
     {
         /// <summary>
+        /// Sets up the remaining alarm check boxes (high critical from breaker 10 on, high warning,
+        /// low warning and low critical), the delay box of breaker 4 and the low critical boxes of
+        /// breakers 4 to 16.
         /// Channel n's row sits at y = 4 + 26n (channel 24 at 628); all controls start hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCheckBoxes()
         {
             this.chkB9HC.Margin = new System.Windows.Forms.Padding(4);
             this.chkB9HC.Name = "chkB9HC";

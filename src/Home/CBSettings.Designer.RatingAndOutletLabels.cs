@@ -11,10 +11,11 @@ namespace DX_PCT_Tool.Home
     public partial class CBSettings : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Last layout part. EndInit and ResumeLayout(false) must come after every property set;
-        /// breaker rows sit 26 px apart.
+        /// Sets up the delay boxes of breakers 18 to 24, the rating and outlet labels of every
+        /// breaker, the title panel and the form itself, then ends the initialisation. EndInit and
+        /// ResumeLayout(false) must come after every property set; breaker rows sit 26 px apart.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRatingAndOutletLabels()
         {
             this.txtB17D.Size = new System.Drawing.Size(175, 22);
             this.txtB17D.TabIndex = 7;

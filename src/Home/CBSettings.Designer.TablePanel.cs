@@ -3,9 +3,11 @@ namespace DX_PCT_Tool.Home
     public partial class CBSettings : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
+        /// Sets up the table panel (its columns, rows and controls), the breaker name boxes and the
+        /// high critical check boxes of breakers 1 to 9.
         /// Breaker controls all start hidden and sit on a 26-pixel row pitch.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeTablePanel()
         {
             DevExpress.Utils.Layout.TablePanelColumn tablePanelColumn1 = new DevExpress.Utils.Layout.TablePanelColumn();
             DevExpress.Utils.Layout.TablePanelColumn tablePanelColumn2 = new DevExpress.Utils.Layout.TablePanelColumn();

@@ -5,10 +5,10 @@ namespace DX_PCT_Tool.Home
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
+        /// Sets up the remaining text boxes of breakers 4 to 24: low critical from breaker 16 on, low
+        /// warning, high warning, high critical, reset threshold, and the delay up to breaker 17.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeTextBoxes()
         {
             this.txtB16LC.TabIndex = 7;
             this.txtB16LC.Visible = false;

@@ -23,18 +23,18 @@ namespace DX_PCT_Tool.Home
         /// </summary>
         private void InitializeComponent()
         {
-            this.InitializeComponentPart1();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeControlsAndHeaders();
+            this.InitializeTablePanel();
+            this.InitializeCheckBoxes();
+            this.InitializeTextBoxes();
+            this.InitializeRatingAndOutletLabels();
         }
 
         /// <summary>
-        /// First layout part: creates every control, starts their initialisation and sets up the
-        /// title label, the column headers and the editors of breakers 1 to 3.
+        /// Creates every control, starts their initialisation and sets up the title label, the
+        /// column headers and the editors of breakers 1 to 3.
         /// </summary>
-        private void InitializeComponentPart1()
+        private void InitializeControlsAndHeaders()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CBSettings));
