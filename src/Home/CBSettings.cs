@@ -400,11 +400,11 @@ namespace DX_PCT_Tool.Home
                 // Each limit is typed in whole units and stored in thousandths, so "16" becomes
                 // 16000. uint.Parse throws on empty, negative, decimal or non-digit text, and an
                 // input above 4294967 does not fit in a uint once multiplied by 1000.
-                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curlowercritical = (uint)(uint.Parse(txtLC[0].Text) * 1000);
-                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curlowerwarning = (uint)(uint.Parse(txtLW[0].Text) * 1000);
-                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curupperwarning = (uint)(uint.Parse(txtHW[0].Text) * 1000);
-                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curuppercritical = (uint)(uint.Parse(txtHC[0].Text) * 1000);
-                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curresetthreshold = (uint)(uint.Parse(txtR[0].Text) * 1000);
+                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curlowercritical = uint.Parse(txtLC[0].Text) * 1000;
+                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curlowerwarning = uint.Parse(txtLW[0].Text) * 1000;
+                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curupperwarning = uint.Parse(txtHW[0].Text) * 1000;
+                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curuppercritical = uint.Parse(txtHC[0].Text) * 1000;
+                PDU.g_pdu_misc.configfile.cbalarm[i - 1].curresetthreshold = uint.Parse(txtR[0].Text) * 1000;
                 // The delay is stored as entered, without the factor of 1000 used for the current
                 // values.
                 PDU.g_pdu_misc.configfile.cbalarm[i - 1].curstatechangedelay = uint.Parse(txtD[0].Text);
