@@ -316,7 +316,7 @@ namespace DX_PCT_Tool.Home
 
                 // The name is padded with nulls to 80 characters before encoding, matching the
                 // null-padded buffer read at load.
-                Utils.PDU.g_pdu_misc.miscfeature.outletname[row].name = Encoding.Default.GetBytes(name.PadRight(80, '\0'));
+                Utils.PDU.g_pdu_misc.miscfeature.outletname[row].name = Encoding.Default.GetBytes(name.PadRight(Utils.PDU.OUTLETNAMELENGTH, '\0'));
                 // Displayed values are scaled back up by 1000. For example, 1600 is stored as
                 // 1600000.
                 Utils.PDU.g_pdu_misc.configfile.outletalarm[row].actpowerlowercritical = UInt32.Parse(cl)*1000;
