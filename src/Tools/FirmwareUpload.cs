@@ -471,7 +471,7 @@ namespace DX_PCT_Tool.Tools
         /// <returns>Whether the SSH session ran to its end.</returns>
         public async Task<bool> RequestInfoAsync(string remoteHost, string userName, string password, string cmd)
         {
-                bool changePassword = callWebServices(remoteHost, userName, password);
+                callWebServices(remoteHost, userName, password);
                 string plink_path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "plink.exe");
 
                 System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo()
@@ -487,8 +487,7 @@ namespace DX_PCT_Tool.Tools
 
                 using (Process p = System.Diagnostics.Process.Start(psi))
                 {
-                    System.IO.StreamReader reader = p.StandardOutput;
-                    Task<string> output = reader.ReadToEndAsync(), errors = p.StandardError.ReadToEndAsync();
+                    Task<string> output = p.StandardOutput.ReadToEndAsync(), errors = p.StandardError.ReadToEndAsync();
 
                     using (System.IO.StreamWriter strw = p.StandardInput)
                     {
@@ -608,7 +607,7 @@ namespace DX_PCT_Tool.Tools
                 {
                     return false;
                 }
-                dynamic requestObj2 = JsonConvert.DeserializeObject(result);
+                JsonConvert.DeserializeObject(result);
                 return true;
             }
             return false;
@@ -642,7 +641,7 @@ namespace DX_PCT_Tool.Tools
                     if ((fileInfo.Name == "zenvoria.tar") || (fileInfo.Name == "zenvoria.fw"))
                     {
 
-                        Task task = (UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, true).ContinueWith(antecedent =>
+                        UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, true).ContinueWith(antecedent =>
                         {
                             if (antecedent.Result)
                             {
@@ -653,11 +652,11 @@ namespace DX_PCT_Tool.Tools
                             {
                                 MethodToUpdate(ipAddress, CMD_FAIL);
                             }
-                        }));
+                        });
                     }
                     else if (fileInfo.Name == "conf.ini")
                     {
-                        Task task2 = (UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, false).ContinueWith(antecedent =>
+                        UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, false).ContinueWith(antecedent =>
                         {
                             if (antecedent.Result)
                             {
@@ -669,7 +668,7 @@ namespace DX_PCT_Tool.Tools
                             {
                                 MethodToUpdate(ipAddress, CMD_FAIL);
                             }
-                        }));
+                        });
                     }
                 }
             }
