@@ -260,7 +260,7 @@ namespace DX_PCT_Tool.Tools
                     if (reply.Status == IPStatus.Success)
                     {
                         IList<Variable> result = Messenger.Get(VersionCode.V1,
-                                                        new IPEndPoint(System.Net.IPAddress.Parse(ipAddress.ToString()), 161),
+                                                        new IPEndPoint(ipAddress, 161),
                                                         new OctetString("public"),
                                                         new List<Variable> { new Variable(new ObjectIdentifier(".1.3.6.1.2.1.1.1.0")) },
                                                         2000);
