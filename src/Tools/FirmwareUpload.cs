@@ -568,7 +568,6 @@ namespace DX_PCT_Tool.Tools
         }
         private bool callWebServices(string ipaddress, string username, string oldpassword)
         {
-            bool isHttps = true;
             string URL = string.Format("https://{0}/xhrlogin.jsp", ipaddress);
             string URL2 = string.Format("https://{0}/xhrchangepwpost.jsp", ipaddress);
 
@@ -583,7 +582,6 @@ namespace DX_PCT_Tool.Tools
                 URL = string.Format("http://{0}/xhrlogin.jsp", ipaddress);
                 URL2 = string.Format("http://{0}/xhrchangepwpost.jsp", ipaddress);
                 result = makeRequest("" + data, "POST", URL);
-                isHttps = false;
             }
             if (string.IsNullOrEmpty(result))
                 return false;
@@ -598,10 +596,7 @@ namespace DX_PCT_Tool.Tools
                 data2.newpassword = oldpassword;
                 data2.cookie = requestObj.cookie;
 
-                if (isHttps)
-                    result = makeRequest("" + data2, "POST", URL2);
-                else
-                    result = makeRequest("" + data2, "POST", URL2);
+                result = makeRequest("" + data2, "POST", URL2);
 
                 if (string.IsNullOrEmpty(result))
                 {
@@ -620,7 +615,7 @@ namespace DX_PCT_Tool.Tools
         /// <param name="e"></param>
         private void btnFlashFirmware_Click(object sender, EventArgs e)
         {
-            if (txtFirmwareFileName.Text == string.Empty || txtFirmwareFileName.Text == "")
+            if (txtFirmwareFileName.Text == "")
             {
                 MessageBox.Show("Please select the valid firmware file.");
             }
