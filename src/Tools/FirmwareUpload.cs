@@ -60,8 +60,8 @@ namespace DX_PCT_Tool.Tools
         /// <param name="e"></param>
         private async void btnScanIpAddr_Click(object sender, EventArgs e)
         {
-            Match match = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}$");
-            Match match2 = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\-\d{1,3}$");
+            Match addressMatch = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}$");
+            Match rangeMatch = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\-\d{1,3}$");
             string[] ipaddrs = new string[2];
             string[] startIP = new string[4];
             string endIP = "\0";
@@ -76,7 +76,7 @@ namespace DX_PCT_Tool.Tools
             {
                 ipv6_flag = 1;
             }
-            else if (string.IsNullOrEmpty(ipRange) || (!match.Success && !match2.Success) || ipRange.Split('.', '-').Any(octet => Int32.Parse(octet) > 255))
+            else if (string.IsNullOrEmpty(ipRange) || (!addressMatch.Success && !rangeMatch.Success) || ipRange.Split('.', '-').Any(octet => Int32.Parse(octet) > 255))
             {
                 MessageBox.Show("Please enter valid IP address range for scan.");
                 return;
@@ -88,7 +88,7 @@ namespace DX_PCT_Tool.Tools
                 return;
             }
 
-            if (match2.Success)
+            if (rangeMatch.Success)
             {
                 ipaddrs = ipRange.Split('-');
                 startIP = ipaddrs[0].Split('.');
@@ -98,7 +98,7 @@ namespace DX_PCT_Tool.Tools
             }
             else
             {
-                if (match.Success)
+                if (addressMatch.Success)
                 {
                     ipaddrs[0] = ipRange;
                     startIP = ipaddrs[0].Split('.');
@@ -586,15 +586,15 @@ namespace DX_PCT_Tool.Tools
             if (string.IsNullOrEmpty(result))
                 return false;
 
-            dynamic requestObj = JsonConvert.DeserializeObject(result);
+            dynamic loginResponse = JsonConvert.DeserializeObject(result);
 
-            if (requestObj.change_password == true)
+            if (loginResponse.change_password == true)
             {
                 //changepassword parameter
                 dynamic data2 = JsonConvert.DeserializeObject("{}");
                 data2.oldpassword = oldpassword;
                 data2.newpassword = oldpassword;
-                data2.cookie = requestObj.cookie;
+                data2.cookie = loginResponse.cookie;
 
                 result = makeRequest("" + data2, "POST", URL2);
 
@@ -668,19 +668,19 @@ namespace DX_PCT_Tool.Tools
                 }
             }
         }
-        private void MethodToUpdate(string ips, string status)
+        private void MethodToUpdate(string ipAddress, string status)
         {
 
             //* Invoke's a delegate.
             //when you've constructed a delegate of desired type to point to a method you want to call.
-            gridControl1.BeginInvoke((delegateUpdateDataTableTask)UpdateDataTableTask, new object[] { ips, status });
+            gridControl1.BeginInvoke((delegateUpdateDataTableTask)UpdateDataTableTask, new object[] { ipAddress, status });
         }
 
-        private void UpdateDataTableTask(string ips, string status)
+        private void UpdateDataTableTask(string ipAddress, string status)
         {
             foreach (DataRow item in this.dt.Rows)
             {
-                if (item["IP Address"].ToString() == ips)
+                if (item["IP Address"].ToString() == ipAddress)
                 {
                     item.SetField<string>("Upload Status", status);
                 }
@@ -771,6 +771,6 @@ namespace DX_PCT_Tool.Tools
 
         private delegate void delegateAddToDataTableTask(string[] strArr);
         private delegate void delegateProgressBarUpdateTask(IProgress<DX_PCT_Tool.Utils.ProgressReport> progress, int currentProgress);
-        private delegate void delegateUpdateDataTableTask(string ips, string status);
+        private delegate void delegateUpdateDataTableTask(string ipAddress, string status);
     }
 }
