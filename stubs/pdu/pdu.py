@@ -13,7 +13,7 @@ and, unless --no-plink-cache, entered in plink's host key cache (~/.putty/sshhos
 Start (as root, for the low ports), with Debian's python3-pyftpdlib, python3-openssl, python3-paramiko:
     /usr/bin/python3 stubs/pdu/pdu.py [--dir /tmp/pdu-device] [--bind 127.0.0.1]
         [--user admin] [--password 12345678] [--community public] [--change-password]
-        [--sysdescr TEXT] [--no-plink-cache]
+        [--sysdescr TEXT] [--no-plink-cache] [--no-mono-trust]
 """
 import argparse, json, logging, os, random, socket, sys, threading, time, warnings
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
@@ -254,9 +254,8 @@ def ssh_host_key(args):
         paramiko.RSAKey.generate(2048).write_private_key_file(path)
     key = paramiko.RSAKey(filename=path)
     if args.plink_cache:
-        # plink's host key prompt reads all of its piped stdin at once, so on a first contact the
-        # program's "y" takes its command lines with it; entering the key in plink's cache (what
-        # answering "y" once does) lets those lines reach the shell.
+        # the program runs plink with -batch, which refuses a host key it does not know; entering
+        # the key in plink's cache (what answering "y" once does) lets it connect.
         cache = os.path.expanduser("~/.putty/sshhostkeys")
         os.makedirs(os.path.dirname(cache), exist_ok=True)
         name = "rsa2@22:%s " % args.bind
