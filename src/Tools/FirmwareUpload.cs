@@ -60,8 +60,8 @@ namespace DX_PCT_Tool.Tools
         /// <param name="e"></param>
         private async void btnScanIpAddr_Click(object sender, EventArgs e)
         {
-            Match match = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}$");
-            Match match2 = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\-\d{1,3}$");
+            Match addressMatch = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}$");
+            Match rangeMatch = Regex.Match(txtIPaddress.Text, @"^\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}\-\d{1,3}$");
             string[] ipaddrs = new string[2];
             string[] startIP = new string[4];
             string endIP = "\0";
@@ -76,7 +76,7 @@ namespace DX_PCT_Tool.Tools
             {
                 ipv6_flag = 1;
             }
-            else if (string.IsNullOrEmpty(ipRange) || (!match.Success && !match2.Success) || ipRange.Split('.', '-').Any(octet => Int32.Parse(octet) > 255))
+            else if (string.IsNullOrEmpty(ipRange) || (!addressMatch.Success && !rangeMatch.Success) || ipRange.Split('.', '-').Any(octet => Int32.Parse(octet) > 255))
             {
                 MessageBox.Show("Please enter valid IP address range for scan.");
                 return;
@@ -88,7 +88,7 @@ namespace DX_PCT_Tool.Tools
                 return;
             }
 
-            if (match2.Success)
+            if (rangeMatch.Success)
             {
                 ipaddrs = ipRange.Split('-');
                 startIP = ipaddrs[0].Split('.');
@@ -98,7 +98,7 @@ namespace DX_PCT_Tool.Tools
             }
             else
             {
-                if (match.Success)
+                if (addressMatch.Success)
                 {
                     ipaddrs[0] = ipRange;
                     startIP = ipaddrs[0].Split('.');
@@ -260,7 +260,7 @@ namespace DX_PCT_Tool.Tools
                     if (reply.Status == IPStatus.Success)
                     {
                         IList<Variable> result = Messenger.Get(VersionCode.V1,
-                                                        new IPEndPoint(System.Net.IPAddress.Parse(ipAddress.ToString()), 161),
+                                                        new IPEndPoint(ipAddress, 161),
                                                         new OctetString("public"),
                                                         new List<Variable> { new Variable(new ObjectIdentifier(".1.3.6.1.2.1.1.1.0")) },
                                                         2000);
@@ -471,7 +471,7 @@ namespace DX_PCT_Tool.Tools
         /// <returns>Whether the SSH session ran to its end.</returns>
         public async Task<bool> RequestInfoAsync(string remoteHost, string userName, string password, string cmd)
         {
-                bool changePassword = callWebServices(remoteHost, userName, password);
+                callWebServices(remoteHost, userName, password);
                 string plink_path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "plink.exe");
 
                 System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo()
@@ -487,8 +487,7 @@ namespace DX_PCT_Tool.Tools
 
                 using (Process p = System.Diagnostics.Process.Start(psi))
                 {
-                    System.IO.StreamReader reader = p.StandardOutput;
-                    Task<string> output = reader.ReadToEndAsync(), errors = p.StandardError.ReadToEndAsync();
+                    Task<string> output = p.StandardOutput.ReadToEndAsync(), errors = p.StandardError.ReadToEndAsync();
 
                     using (System.IO.StreamWriter strw = p.StandardInput)
                     {
@@ -569,7 +568,6 @@ namespace DX_PCT_Tool.Tools
         }
         private bool callWebServices(string ipaddress, string username, string oldpassword)
         {
-            bool isHttps = true;
             string URL = string.Format("https://{0}/xhrlogin.jsp", ipaddress);
             string URL2 = string.Format("https://{0}/xhrchangepwpost.jsp", ipaddress);
 
@@ -584,31 +582,27 @@ namespace DX_PCT_Tool.Tools
                 URL = string.Format("http://{0}/xhrlogin.jsp", ipaddress);
                 URL2 = string.Format("http://{0}/xhrchangepwpost.jsp", ipaddress);
                 result = makeRequest("" + data, "POST", URL);
-                isHttps = false;
             }
             if (string.IsNullOrEmpty(result))
                 return false;
 
-            dynamic requestObj = JsonConvert.DeserializeObject(result);
+            dynamic loginResponse = JsonConvert.DeserializeObject(result);
 
-            if (requestObj.change_password == true)
+            if (loginResponse.change_password == true)
             {
                 //changepassword parameter
                 dynamic data2 = JsonConvert.DeserializeObject("{}");
                 data2.oldpassword = oldpassword;
                 data2.newpassword = oldpassword;
-                data2.cookie = requestObj.cookie;
+                data2.cookie = loginResponse.cookie;
 
-                if (isHttps)
-                    result = makeRequest("" + data2, "POST", URL2);
-                else
-                    result = makeRequest("" + data2, "POST", URL2);
+                result = makeRequest("" + data2, "POST", URL2);
 
                 if (string.IsNullOrEmpty(result))
                 {
                     return false;
                 }
-                dynamic requestObj2 = JsonConvert.DeserializeObject(result);
+                JsonConvert.DeserializeObject(result);
                 return true;
             }
             return false;
@@ -621,7 +615,7 @@ namespace DX_PCT_Tool.Tools
         /// <param name="e"></param>
         private void btnFlashFirmware_Click(object sender, EventArgs e)
         {
-            if (txtFirmwareFileName.Text == string.Empty || txtFirmwareFileName.Text == "")
+            if (txtFirmwareFileName.Text == "")
             {
                 MessageBox.Show("Please select the valid firmware file.");
             }
@@ -642,7 +636,7 @@ namespace DX_PCT_Tool.Tools
                     if ((fileInfo.Name == "zenvoria.tar") || (fileInfo.Name == "zenvoria.fw"))
                     {
 
-                        Task task = (UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, true).ContinueWith(antecedent =>
+                        UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, true).ContinueWith(antecedent =>
                         {
                             if (antecedent.Result)
                             {
@@ -653,11 +647,11 @@ namespace DX_PCT_Tool.Tools
                             {
                                 MethodToUpdate(ipAddress, CMD_FAIL);
                             }
-                        }));
+                        });
                     }
                     else if (fileInfo.Name == "conf.ini")
                     {
-                        Task task2 = (UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, false).ContinueWith(antecedent =>
+                        UploadFileAsync(txtFirmwareFileName.Text, ipAddress, username, password, false).ContinueWith(antecedent =>
                         {
                             if (antecedent.Result)
                             {
@@ -669,24 +663,24 @@ namespace DX_PCT_Tool.Tools
                             {
                                 MethodToUpdate(ipAddress, CMD_FAIL);
                             }
-                        }));
+                        });
                     }
                 }
             }
         }
-        private void MethodToUpdate(string ips, string status)
+        private void MethodToUpdate(string ipAddress, string status)
         {
 
             //* Invoke's a delegate.
             //when you've constructed a delegate of desired type to point to a method you want to call.
-            gridControl1.BeginInvoke((delegateUpdateDataTableTask)UpdateDataTableTask, new object[] { ips, status });
+            gridControl1.BeginInvoke((delegateUpdateDataTableTask)UpdateDataTableTask, new object[] { ipAddress, status });
         }
 
-        private void UpdateDataTableTask(string ips, string status)
+        private void UpdateDataTableTask(string ipAddress, string status)
         {
             foreach (DataRow item in this.dt.Rows)
             {
-                if (item["IP Address"].ToString() == ips)
+                if (item["IP Address"].ToString() == ipAddress)
                 {
                     item.SetField<string>("Upload Status", status);
                 }
@@ -777,6 +771,6 @@ namespace DX_PCT_Tool.Tools
 
         private delegate void delegateAddToDataTableTask(string[] strArr);
         private delegate void delegateProgressBarUpdateTask(IProgress<DX_PCT_Tool.Utils.ProgressReport> progress, int currentProgress);
-        private delegate void delegateUpdateDataTableTask(string ips, string status);
+        private delegate void delegateUpdateDataTableTask(string ipAddress, string status);
     }
 }
