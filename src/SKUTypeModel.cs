@@ -240,7 +240,7 @@ namespace DX_PCT_Tool
                 pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
                 for (int i = 0; i < pdutype; i++)
                 {
-                    int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                    fs.Read(readbuff, 0, StructPDU_Othe_len);
                     // Seeking to the next record boundary keeps each read aligned even if Read
                     // returned fewer bytes than asked.
                     fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
@@ -493,7 +493,6 @@ namespace DX_PCT_Tool
             DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowserDialog = new DevExpress.XtraEditors.XtraFolderBrowserDialog();
             folderBrowserDialog.SelectedPath = select_path;
             string select_path_folder = folderBrowserDialog.SelectedPath;
-            string xx = select_path_folder;
 
             string fileName = System.IO.Path.GetFileName(openFileDialog1.FileName);
             int index = fileName.IndexOf(".");
@@ -509,7 +508,6 @@ namespace DX_PCT_Tool
                 {
                     if (result == DialogResult.Cancel)
                     {
-                        MainForm main3 = new MainForm();
                         this.Close();
                     }
                     else
@@ -519,8 +517,6 @@ namespace DX_PCT_Tool
                         // Dropping 9 characters removes the separator plus "conf.ini" (1 + 8), so
                         // "C:\cfg\conf.ini" becomes "C:\cfg".
                         select_path_folder = select_path_folder.Substring(0, select_path_folder.Length - 9);
-                        PDU.confpath = string.Copy(select_path_folder);
-                        PDU.confpath = string.Copy(select_path_folder);
                         PDU.confpath = string.Copy(select_path_folder);
 
                         string xpath = Application.StartupPath;
@@ -574,7 +570,6 @@ namespace DX_PCT_Tool
                                 // g_pdu_feature keep the catalog values. Keep the two parses
                                 // around the call in this order.
                                 PDU.g_pdu_misc = (PDU_MISC)Utils.Transform.ByteToStruct(datain, typeof(PDU.PDU_MISC));
-                                string sku_Id = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
                                 populate_sku_list2();
                                 PDU.g_pdu_misc = (PDU_MISC)Utils.Transform.ByteToStruct(datain, typeof(PDU.PDU_MISC));
                                 Console.WriteLine("SCREEN ROTATE : "+ PDU.g_pdu_misc.hwfeature.screenrotate180);
@@ -620,12 +615,11 @@ namespace DX_PCT_Tool
                     }
                     using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                     {
-                        int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                        fs.Read(readbuff, 0, StructPDU_Othe_len);
                         pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                         Utils.PDU.g_pdu_feature = pdufeature;
                     }
-                    string skunumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
-                    SkuNumber = skunumber;
+                    SkuNumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
                     InitSkuConf();
                     UpdateSkuConf(pdufeature);
                     UpdatePduConfig(pdufeature, 0);
@@ -1010,24 +1004,13 @@ namespace DX_PCT_Tool
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletdelay = outletdelay;
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletname = new PDU.outletmisc[PDU.MAXOUTLETNUMBER];
-            PDU.outletmisc outletnametemp = new PDU.outletmisc();
-            outletnametemp.name = new byte[PDU.OUTLETNAMELENGTH];
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletstatestartup = new byte[PDU.MAXOUTLETNUMBER];
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userauthobject = new PDU.authobject[PDU.MAXUSERCOUNT];
 
-            DX_PCT_Tool.Utils.PDU.authobject authobject = new DX_PCT_Tool.Utils.PDU.authobject();
-            authobject.user = new char[32];
-            authobject.userfullname = new char[62];
-            authobject.password = new char[32];
-            authobject.telnumber = new char[64];
-            authobject.mailbox = new char[64];
             g_pdu_hw.sys_hash = new byte[32];
             g_pdu_hw.macaddr = new byte[8];
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.hwfeature = g_pdu_hw;
-
-            PDU.authobject authobjecttemp = new PDU.authobject();
-            authobjecttemp = default(PDU.authobject);
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[PDU.MAXHPENUM];
 
@@ -1158,7 +1141,7 @@ namespace DX_PCT_Tool
                 pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
                 for (int i = 0; i < pdutype; i++)
                 {
-                    int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                    fs.Read(readbuff, 0, StructPDU_Othe_len);
                     fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
@@ -1190,13 +1173,12 @@ namespace DX_PCT_Tool
                 string skufile = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
                 MessageBox.Show("This configuration file belongs to " + skufile + " sku. \n Please select the right " + skufile + ".bin file else application will Exit!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 XtraOpenFileDialog openFileDialog1 = new XtraOpenFileDialog();
-                DialogResult result = openFileDialog1.ShowDialog(); // Show the dialog.
+                openFileDialog1.ShowDialog(); // Show the dialog.
                 string select_path = openFileDialog1.FileName;
 
                 DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowserDialog = new DevExpress.XtraEditors.XtraFolderBrowserDialog();
                 folderBrowserDialog.SelectedPath = select_path;
                 string select_path_folder = folderBrowserDialog.SelectedPath;
-                string xx = select_path_folder;
 
                 string fileName = System.IO.Path.GetFileName(openFileDialog1.FileName);
                 int index = fileName.IndexOf(".");
@@ -1207,7 +1189,6 @@ namespace DX_PCT_Tool
                 }
                 else
                 {
-                    string confileext = fileName.Substring(index);
                     if (fileName == skufile+".bin")
                     {
                         readbuff = new byte[StructPDU_Othe_len];
@@ -1219,12 +1200,11 @@ namespace DX_PCT_Tool
                         }
                         using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                         {
-                            int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                            fs.Read(readbuff, 0, StructPDU_Othe_len);
                             pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                             Utils.PDU.g_pdu_feature = pdufeature;
                         }
-                        string skunumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
-                        SkuNumber = skunumber;
+                        SkuNumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
                         InitSkuConf();
                         UpdateSkuConf(pdufeature);
                         UpdatePduConfig(pdufeature, 0);
