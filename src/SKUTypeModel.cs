@@ -222,23 +222,23 @@ namespace DX_PCT_Tool
         /// </summary>
         private void populateSkuList()
         {
-            int pdutype = 0;
-            string six;
+            int recordCount = 0;
+            string catalogPath;
             byte[] readbuff = new byte[StructPDU_Othe_len];
-            string xpath = Application.StartupPath;
-            string folder_path = System.IO.Path.Combine(xpath, "skubin");
-            six = System.IO.Path.Combine(folder_path, "skuen.bin");
-            if (!File.Exists(six))
+            string startupFolder = Application.StartupPath;
+            string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+            catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
+            if (!File.Exists(catalogPath))
             {
                 MessageBox.Show("Load bin fail");
                 return;
             }
-            using (FileStream fs = new FileStream(six, FileMode.Open))
+            using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
                 // The division is on long integers, so a trailing partial record is not counted.
                 // For example, 2000 bytes of 512-byte records give 3 records.
-                pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
-                for (int i = 0; i < pdutype; i++)
+                recordCount = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
+                for (int i = 0; i < recordCount; i++)
                 {
                     fs.Read(readbuff, 0, StructPDU_Othe_len);
                     // Seeking to the next record boundary keeps each read aligned even if Read
@@ -519,15 +519,15 @@ namespace DX_PCT_Tool
                         select_path_folder = select_path_folder.Substring(0, select_path_folder.Length - 9);
                         PDU.confpath = string.Copy(select_path_folder);
 
-                        string xpath = Application.StartupPath;
-                        string folder_path = System.IO.Path.Combine(xpath, "skubin");
-                        string six = System.IO.Path.Combine(folder_path, "confcrypt.exe");
+                        string startupFolder = Application.StartupPath;
+                        string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+                        string confcryptPath = System.IO.Path.Combine(folder_path, "confcrypt.exe");
 
                         // Each path is quoted so folders with spaces stay one argument. The tool
                         // receives the dconf.ini path, the conf.ini path, then the word dconf.
-                        string filepath = "\"" + select_path_folder + "\\dconf.ini\" \"" + select_path_folder + "\\conf.ini\" dconf";
-                        Console.WriteLine("SHA256 Checksum: " + filepath);
-                        RealAction(six, filepath);
+                        string confcryptArgs = "\"" + select_path_folder + "\\dconf.ini\" \"" + select_path_folder + "\\conf.ini\" dconf";
+                        Console.WriteLine("SHA256 Checksum: " + confcryptArgs);
+                        RealAction(confcryptPath, confcryptArgs);
 
                         // The buffer is sized from the marshalled PDU_MISC so ByteToStruct gets
                         // exactly one image.
@@ -595,7 +595,7 @@ namespace DX_PCT_Tool
                             {
                                 // Retry only runs the decryption again. The result is not loaded
                                 // until conf.ini is picked again.
-                                RealAction(six, filepath);
+                                RealAction(confcryptPath, confcryptArgs);
                                 MessageBox.Show("Please allow confdecrypt.exe to run in your System", "Solution");
                             }
                         }
@@ -1123,23 +1123,23 @@ namespace DX_PCT_Tool
         /// </summary>
         public void populate_sku_list2()
         {
-            int pdutype = 0;
-            string six;
+            int recordCount = 0;
+            string catalogPath;
             bool found = true;
             int skufound = 0;
             byte[] readbuff = new byte[StructPDU_Othe_len];
-            string xpath = Application.StartupPath;
-            string folder_path = System.IO.Path.Combine(xpath, "skubin");
-            six = System.IO.Path.Combine(folder_path, "skuen.bin");
-            if (!File.Exists(six))
+            string startupFolder = Application.StartupPath;
+            string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+            catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
+            if (!File.Exists(catalogPath))
             {
                 MessageBox.Show("Load bin fail");
                 return;
             }
-            using (FileStream fs = new FileStream(six, FileMode.Open))
+            using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
-                pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
-                for (int i = 0; i < pdutype; i++)
+                recordCount = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
+                for (int i = 0; i < recordCount; i++)
                 {
                     fs.Read(readbuff, 0, StructPDU_Othe_len);
                     fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
