@@ -193,7 +193,7 @@ namespace DX_PCT_Tool
         /// Shared by every instance and set on form Load. It holds the byte length of one catalog
         /// record.
         /// </summary>
-        public static int StructPDU_Othe_len;
+        public static int SkuRecordLength;
 
         /// <summary>
         /// Parallel to the combo items: entry i is the record shown at combo index i.
@@ -211,7 +211,7 @@ namespace DX_PCT_Tool
         {
             // The record size is the marshalled size of pdu_feature. populateSkuList and the .bin
             // upload path both size their buffers from it, so it must be set before either runs.
-            StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            SkuRecordLength = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
             populateSkuList();
             skuTypeListBox.SelectedIndex = 0;
         }
@@ -224,7 +224,7 @@ namespace DX_PCT_Tool
         {
             int recordCount = 0;
             string catalogPath;
-            byte[] readbuff = new byte[StructPDU_Othe_len];
+            byte[] readbuff = new byte[SkuRecordLength];
             string startupFolder = Application.StartupPath;
             string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
             catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
@@ -237,13 +237,13 @@ namespace DX_PCT_Tool
             {
                 // The division is on long integers, so a trailing partial record is not counted.
                 // For example, 2000 bytes of 512-byte records give 3 records.
-                recordCount = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
+                recordCount = (int)Math.Ceiling((double)(fs.Length / SkuRecordLength));
                 for (int i = 0; i < recordCount; i++)
                 {
-                    fs.Read(readbuff, 0, StructPDU_Othe_len);
+                    fs.Read(readbuff, 0, SkuRecordLength);
                     // Seeking to the next record boundary keeps each read aligned even if Read
                     // returned fewer bytes than asked.
-                    fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
+                    fs.Seek((i + 1) * SkuRecordLength, SeekOrigin.Begin);
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
                     // The type suffix is for display only. ListPduFeature keeps the raw record,
@@ -603,10 +603,10 @@ namespace DX_PCT_Tool
                 }
                 else if (confileext == ".bin")
                 {
-                    // A single .bin file holds one record. Only its first StructPDU_Othe_len bytes
+                    // A single .bin file holds one record. Only its first SkuRecordLength bytes
                     // are read, and its configuration index is 0 because it has no catalog
                     // position.
-                    byte[] readbuff = new byte[StructPDU_Othe_len];
+                    byte[] readbuff = new byte[SkuRecordLength];
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = new DX_PCT_Tool.Utils.PDU.pdu_feature();
                     if (!File.Exists(select_path_folder))
                     {
@@ -615,7 +615,7 @@ namespace DX_PCT_Tool
                     }
                     using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                     {
-                        fs.Read(readbuff, 0, StructPDU_Othe_len);
+                        fs.Read(readbuff, 0, SkuRecordLength);
                         pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                         Utils.PDU.g_pdu_feature = pdufeature;
                     }
@@ -1127,7 +1127,7 @@ namespace DX_PCT_Tool
             string catalogPath;
             bool found = true;
             int skufound = 0;
-            byte[] readbuff = new byte[StructPDU_Othe_len];
+            byte[] readbuff = new byte[SkuRecordLength];
             string startupFolder = Application.StartupPath;
             string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
             catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
@@ -1138,11 +1138,11 @@ namespace DX_PCT_Tool
             }
             using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
-                recordCount = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
+                recordCount = (int)Math.Ceiling((double)(fs.Length / SkuRecordLength));
                 for (int i = 0; i < recordCount; i++)
                 {
-                    fs.Read(readbuff, 0, StructPDU_Othe_len);
-                    fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
+                    fs.Read(readbuff, 0, SkuRecordLength);
+                    fs.Seek((i + 1) * SkuRecordLength, SeekOrigin.Begin);
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
                     string skufile = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
@@ -1191,7 +1191,7 @@ namespace DX_PCT_Tool
                 {
                     if (fileName == skufile+".bin")
                     {
-                        readbuff = new byte[StructPDU_Othe_len];
+                        readbuff = new byte[SkuRecordLength];
                         DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = new DX_PCT_Tool.Utils.PDU.pdu_feature();
                         if (!File.Exists(select_path_folder))
                         {
@@ -1200,7 +1200,7 @@ namespace DX_PCT_Tool
                         }
                         using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                         {
-                            fs.Read(readbuff, 0, StructPDU_Othe_len);
+                            fs.Read(readbuff, 0, SkuRecordLength);
                             pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                             Utils.PDU.g_pdu_feature = pdufeature;
                         }
@@ -1225,7 +1225,7 @@ namespace DX_PCT_Tool
         }
         private void skuTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            SkuRecordLength = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
             // populateSkuList appends, so the catalog is read again only while nothing is listed.
             if (ListPduFeature.Count == 0)
                 populateSkuList();
