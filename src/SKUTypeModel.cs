@@ -349,7 +349,7 @@ namespace DX_PCT_Tool
 
             // Role 0 and role 1 are the admin and user slots filled by InitUserRole, so that must
             // have run first or the array access fails. For types 1 and 3 the existing privileges
-            // are masked. 0xFDFFBFFF clears bits 14 and 25, and 0xFFFFBFFF clears bit 14 only. For
+            // are masked: type 1 clears SWT_OUTLET and CHG_OUTLET, type 3 SWT_OUTLET only. For
             // types 2 and 4 the privileges are set outright, to the same values InitUserRole uses.
             switch (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype)
             {
@@ -357,16 +357,16 @@ namespace DX_PCT_Tool
                 case 3:
                     if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 1)
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= 0xFDFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= ~(PDU.SWT_OUTLET | PDU.CHG_OUTLET);
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = 0;
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= 0xFDFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= ~(PDU.SWT_OUTLET | PDU.CHG_OUTLET);
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = 0;
                     }
                     else
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= 0xFFFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= ~PDU.SWT_OUTLET;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = 0;
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= 0xFFFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= ~PDU.SWT_OUTLET;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = 0;
                     }
                     // Three phase flags and sixteen breaker flags match the clamps in
@@ -382,16 +382,16 @@ namespace DX_PCT_Tool
                 case 4:
                     if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 2)
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = 0x7FFFFFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = PDU.AUTH_ROLE_ADMIN;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = 0x02030088u;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = PDU.AUTH_ROLE_USER;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
                     }
                     else
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = 0x7FFFFFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = PDU.AUTH_ROLE_ADMIN;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = 0x02030088u;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = PDU.AUTH_ROLE_USER;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
                     }
                     byte[] inputphaseoverloadstatus1 = { 1, 1, 1 };
@@ -560,7 +560,7 @@ namespace DX_PCT_Tool
 
                             // Only a file whose version equals this constant is parsed. Any other
                             // value leaves g_pdu_misc and the SKU state untouched.
-                            if (1683868808UL == eePromVersion)
+                            if (PDU.EEP_Ver == eePromVersion)
                             {
                                 // The file is parsed once so that populate_sku_list2 can read
                                 // configfile.sku. That call then runs UpdatePduConfig, which
@@ -723,7 +723,7 @@ namespace DX_PCT_Tool
 
             // Eight events whose type equals their index. Types 0 to 3 get severity 1 and types 4
             // to 7 get severity 2, all with e-mail and trap on.
-            g_pdu_misc.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[8];
+            g_pdu_misc.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[PDU.MAXHPENUM];
             g_pdu_misc.hp_event[0].type = 0;
             g_pdu_misc.hp_event[0].severity = 1;
             g_pdu_misc.hp_event[0].enable_email = 1;
@@ -947,11 +947,11 @@ namespace DX_PCT_Tool
             g_pdu_misc.ssl_key_length = 2&4;
             //IHID
             g_pdu_misc.current_icard_count = 0;
-            g_pdu_misc.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[200];
-            g_pdu_misc.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[200];
+            g_pdu_misc.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[PDU.ICARDMAXNUM];
+            g_pdu_misc.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[PDU.ICARDMAXNUM];
             // All 200 card slots start empty, with zeroed card ids and times, allocated pin and
             // name buffers, and unused map entries.
-            for (int i = 0; i < 200; ++i)
+            for (int i = 0; i < PDU.ICARDMAXNUM; ++i)
             {
                 g_pdu_misc.ihid_card[i].pin.pin = new byte[17];
                 g_pdu_misc.ihid_card[i].pin.username = new byte[33];
@@ -1027,8 +1027,8 @@ namespace DX_PCT_Tool
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.sys_info = new DX_PCT_Tool.Utils.PDU.SystemInformation();
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_regs = new DX_PCT_Tool.Utils.PDU.ihid_conf_regs();
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_attr = new DX_PCT_Tool.Utils.PDU.ihidattr[PDU.iCardMaxMotorCounts];
-            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[200];
-            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[200];
+            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[PDU.ICARDMAXNUM];
+            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[PDU.ICARDMAXNUM];
             int miscsiglen = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PDU.pdu_misc_feature));
             Console.WriteLine("MISC SIZE :" + miscsiglen);
         }
@@ -1048,7 +1048,7 @@ namespace DX_PCT_Tool
             PDU.g_pdu_misc.userrole.userauthobject = new PDU.authobject[PDU.MAXUSERCOUNT];
             PDU.g_pdu_misc.userrole.userroleobject = new PDU.roleobject[PDU.MAXROLENUM];
             PDU.authobject authobjecttemp7 = new PDU.authobject();
-            authobjecttemp7.privilege = 0x02030088u;
+            authobjecttemp7.privilege = PDU.AUTH_LEVEL_USER;
             authobjecttemp7.user = "user".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjecttemp7.userfullname = "user".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjecttemp7.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1059,7 +1059,7 @@ namespace DX_PCT_Tool
             authobjecttemp7.roleid = 2;
             authobjecttemp7.tempunit = 0;
             PDU.authobject authobjecttemp8 = new PDU.authobject();
-            authobjecttemp8.privilege = 0x7FFFFFFFu;
+            authobjecttemp8.privilege = PDU.AUTH_LEVEL_ADMIN;
             authobjecttemp8.user = "admin".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjecttemp8.userfullname = "adminstrator".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjecttemp8.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1070,7 +1070,7 @@ namespace DX_PCT_Tool
             authobjecttemp8.roleid = 1;
             authobjecttemp8.tempunit = 0;
             PDU.authobject authobjectManager = new PDU.authobject();
-            authobjectManager.privilege = 0x7FFFFFFFu;
+            authobjectManager.privilege = PDU.AUTH_LEVEL_ADMIN;
             authobjectManager.user = "manager".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjectManager.userfullname = "Redfish Manager".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjectManager.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1088,13 +1088,13 @@ namespace DX_PCT_Tool
             roleobjecttemp0.role = "admin".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             roleobjecttemp0.roledesc = "admin operation".PadRight(PDU.ROLEDESCLENGTH, '\0').ToCharArray();
             roleobjecttemp0.roleid = 1;
-            roleobjecttemp0.privilege = 0x7FFFFFFFu;
+            roleobjecttemp0.privilege = PDU.AUTH_ROLE_ADMIN;
             roleobjecttemp0.switchout = 0;
             PDU.roleobject roleobjecttemp1 = new PDU.roleobject();
             roleobjecttemp1.role = "user".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             roleobjecttemp1.roledesc = "user operation".PadRight(PDU.ROLEDESCLENGTH, '\0').ToCharArray();
             roleobjecttemp1.roleid = 2;
-            roleobjecttemp1.privilege = 0x02030088u;
+            roleobjecttemp1.privilege = PDU.AUTH_ROLE_USER;
             roleobjecttemp1.switchout = 0;
             PDU.roleobject roleobjectTemp2 = new PDU.roleobject();
             roleobjectTemp2.role = "manager".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
