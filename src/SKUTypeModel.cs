@@ -237,7 +237,7 @@ namespace DX_PCT_Tool
             {
                 // The division is on long integers, so a trailing partial record is not counted.
                 // For example, 2000 bytes of 512-byte records give 3 records.
-                recordCount = (int)Math.Ceiling((double)(fs.Length / SkuRecordLength));
+                recordCount = (int)(fs.Length / SkuRecordLength);
                 for (int i = 0; i < recordCount; i++)
                 {
                     fs.Read(readbuff, 0, SkuRecordLength);
@@ -1138,7 +1138,7 @@ namespace DX_PCT_Tool
             }
             using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
-                recordCount = (int)Math.Ceiling((double)(fs.Length / SkuRecordLength));
+                recordCount = (int)(fs.Length / SkuRecordLength);
                 for (int i = 0; i < recordCount; i++)
                 {
                     fs.Read(readbuff, 0, SkuRecordLength);
