@@ -469,9 +469,7 @@ namespace DX_PCT_Tool
                 start.StartInfo.CreateNoWindow = true;
                 start.EnableRaisingEvents = true;
                 start.Start();
-                if (start.WaitForExit(60 * 1000) == true)
-                {
-                }
+                start.WaitForExit(60 * 1000);
                 start.Dispose();
             }
             catch (System.Exception ex)
