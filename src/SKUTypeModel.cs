@@ -193,7 +193,7 @@ namespace DX_PCT_Tool
         /// Shared by every instance and set on form Load. It holds the byte length of one catalog
         /// record.
         /// </summary>
-        public static int StructPDU_Othe_len;
+        public static int SkuRecordLength;
 
         /// <summary>
         /// Parallel to the combo items: entry i is the record shown at combo index i.
@@ -211,7 +211,7 @@ namespace DX_PCT_Tool
         {
             // The record size is the marshalled size of pdu_feature. populateSkuList and the .bin
             // upload path both size their buffers from it, so it must be set before either runs.
-            StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            SkuRecordLength = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
             populateSkuList();
             skuTypeListBox.SelectedIndex = 0;
         }
@@ -222,28 +222,28 @@ namespace DX_PCT_Tool
         /// </summary>
         private void populateSkuList()
         {
-            int pdutype = 0;
-            string six;
-            byte[] readbuff = new byte[StructPDU_Othe_len];
-            string xpath = Application.StartupPath;
-            string folder_path = System.IO.Path.Combine(xpath, "skubin");
-            six = System.IO.Path.Combine(folder_path, "skuen.bin");
-            if (!File.Exists(six))
+            int recordCount = 0;
+            string catalogPath;
+            byte[] readbuff = new byte[SkuRecordLength];
+            string startupFolder = Application.StartupPath;
+            string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+            catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
+            if (!File.Exists(catalogPath))
             {
                 MessageBox.Show("Load bin fail");
                 return;
             }
-            using (FileStream fs = new FileStream(six, FileMode.Open))
+            using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
                 // The division is on long integers, so a trailing partial record is not counted.
                 // For example, 2000 bytes of 512-byte records give 3 records.
-                pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
-                for (int i = 0; i < pdutype; i++)
+                recordCount = (int)(fs.Length / SkuRecordLength);
+                for (int i = 0; i < recordCount; i++)
                 {
-                    int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                    fs.Read(readbuff, 0, SkuRecordLength);
                     // Seeking to the next record boundary keeps each read aligned even if Read
                     // returned fewer bytes than asked.
-                    fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
+                    fs.Seek((i + 1) * SkuRecordLength, SeekOrigin.Begin);
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
                     // The type suffix is for display only. ListPduFeature keeps the raw record,
@@ -349,7 +349,7 @@ namespace DX_PCT_Tool
 
             // Role 0 and role 1 are the admin and user slots filled by InitUserRole, so that must
             // have run first or the array access fails. For types 1 and 3 the existing privileges
-            // are masked. 0xFDFFBFFF clears bits 14 and 25, and 0xFFFFBFFF clears bit 14 only. For
+            // are masked: type 1 clears SWT_OUTLET and CHG_OUTLET, type 3 SWT_OUTLET only. For
             // types 2 and 4 the privileges are set outright, to the same values InitUserRole uses.
             switch (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype)
             {
@@ -357,16 +357,16 @@ namespace DX_PCT_Tool
                 case 3:
                     if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 1)
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= 0xFDFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= ~(PDU.SWT_OUTLET | PDU.CHG_OUTLET);
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = 0;
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= 0xFDFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= ~(PDU.SWT_OUTLET | PDU.CHG_OUTLET);
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = 0;
                     }
                     else
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= 0xFFFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= ~PDU.SWT_OUTLET;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = 0;
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= 0xFFFFBFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege &= ~PDU.SWT_OUTLET;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = 0;
                     }
                     // Three phase flags and sixteen breaker flags match the clamps in
@@ -382,16 +382,16 @@ namespace DX_PCT_Tool
                 case 4:
                     if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 2)
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = 0x7FFFFFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = PDU.AUTH_ROLE_ADMIN;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = 0x02030088u;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = PDU.AUTH_ROLE_USER;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
                     }
                     else
                     {
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = 0x7FFFFFFFu;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = PDU.AUTH_ROLE_ADMIN;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
-                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = 0x02030088u;
+                        DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].privilege = PDU.AUTH_ROLE_USER;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[1].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
                     }
                     byte[] inputphaseoverloadstatus1 = { 1, 1, 1 };
@@ -469,9 +469,7 @@ namespace DX_PCT_Tool
                 start.StartInfo.CreateNoWindow = true;
                 start.EnableRaisingEvents = true;
                 start.Start();
-                if (start.WaitForExit(60 * 1000) == true)
-                {
-                }
+                start.WaitForExit(60 * 1000);
                 start.Dispose();
             }
             catch (System.Exception ex)
@@ -493,7 +491,6 @@ namespace DX_PCT_Tool
             DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowserDialog = new DevExpress.XtraEditors.XtraFolderBrowserDialog();
             folderBrowserDialog.SelectedPath = select_path;
             string select_path_folder = folderBrowserDialog.SelectedPath;
-            string xx = select_path_folder;
 
             string fileName = System.IO.Path.GetFileName(openFileDialog1.FileName);
             int index = fileName.IndexOf(".");
@@ -509,7 +506,6 @@ namespace DX_PCT_Tool
                 {
                     if (result == DialogResult.Cancel)
                     {
-                        MainForm main3 = new MainForm();
                         this.Close();
                     }
                     else
@@ -520,18 +516,16 @@ namespace DX_PCT_Tool
                         // "C:\cfg\conf.ini" becomes "C:\cfg".
                         select_path_folder = select_path_folder.Substring(0, select_path_folder.Length - 9);
                         PDU.confpath = string.Copy(select_path_folder);
-                        PDU.confpath = string.Copy(select_path_folder);
-                        PDU.confpath = string.Copy(select_path_folder);
 
-                        string xpath = Application.StartupPath;
-                        string folder_path = System.IO.Path.Combine(xpath, "skubin");
-                        string six = System.IO.Path.Combine(folder_path, "confcrypt.exe");
+                        string startupFolder = Application.StartupPath;
+                        string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+                        string confcryptPath = System.IO.Path.Combine(folder_path, "confcrypt.exe");
 
                         // Each path is quoted so folders with spaces stay one argument. The tool
                         // receives the dconf.ini path, the conf.ini path, then the word dconf.
-                        string filepath = "\"" + select_path_folder + "\\dconf.ini\" \"" + select_path_folder + "\\conf.ini\" dconf";
-                        Console.WriteLine("SHA256 Checksum: " + filepath);
-                        RealAction(six, filepath);
+                        string confcryptArgs = "\"" + select_path_folder + "\\dconf.ini\" \"" + select_path_folder + "\\conf.ini\" dconf";
+                        Console.WriteLine("SHA256 Checksum: " + confcryptArgs);
+                        RealAction(confcryptPath, confcryptArgs);
 
                         // The buffer is sized from the marshalled PDU_MISC so ByteToStruct gets
                         // exactly one image.
@@ -564,7 +558,7 @@ namespace DX_PCT_Tool
 
                             // Only a file whose version equals this constant is parsed. Any other
                             // value leaves g_pdu_misc and the SKU state untouched.
-                            if (1683868808UL == eePromVersion)
+                            if (PDU.EEP_Ver == eePromVersion)
                             {
                                 // The file is parsed once so that populate_sku_list2 can read
                                 // configfile.sku. That call then runs UpdatePduConfig, which
@@ -574,7 +568,6 @@ namespace DX_PCT_Tool
                                 // g_pdu_feature keep the catalog values. Keep the two parses
                                 // around the call in this order.
                                 PDU.g_pdu_misc = (PDU_MISC)Utils.Transform.ByteToStruct(datain, typeof(PDU.PDU_MISC));
-                                string sku_Id = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
                                 populate_sku_list2();
                                 PDU.g_pdu_misc = (PDU_MISC)Utils.Transform.ByteToStruct(datain, typeof(PDU.PDU_MISC));
                                 Console.WriteLine("SCREEN ROTATE : "+ PDU.g_pdu_misc.hwfeature.screenrotate180);
@@ -600,7 +593,7 @@ namespace DX_PCT_Tool
                             {
                                 // Retry only runs the decryption again. The result is not loaded
                                 // until conf.ini is picked again.
-                                RealAction(six, filepath);
+                                RealAction(confcryptPath, confcryptArgs);
                                 MessageBox.Show("Please allow confdecrypt.exe to run in your System", "Solution");
                             }
                         }
@@ -608,10 +601,10 @@ namespace DX_PCT_Tool
                 }
                 else if (confileext == ".bin")
                 {
-                    // A single .bin file holds one record. Only its first StructPDU_Othe_len bytes
+                    // A single .bin file holds one record. Only its first SkuRecordLength bytes
                     // are read, and its configuration index is 0 because it has no catalog
                     // position.
-                    byte[] readbuff = new byte[StructPDU_Othe_len];
+                    byte[] readbuff = new byte[SkuRecordLength];
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = new DX_PCT_Tool.Utils.PDU.pdu_feature();
                     if (!File.Exists(select_path_folder))
                     {
@@ -620,12 +613,11 @@ namespace DX_PCT_Tool
                     }
                     using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                     {
-                        int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                        fs.Read(readbuff, 0, SkuRecordLength);
                         pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                         Utils.PDU.g_pdu_feature = pdufeature;
                     }
-                    string skunumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
-                    SkuNumber = skunumber;
+                    SkuNumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
                     InitSkuConf();
                     UpdateSkuConf(pdufeature);
                     UpdatePduConfig(pdufeature, 0);
@@ -729,7 +721,7 @@ namespace DX_PCT_Tool
 
             // Eight events whose type equals their index. Types 0 to 3 get severity 1 and types 4
             // to 7 get severity 2, all with e-mail and trap on.
-            g_pdu_misc.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[8];
+            g_pdu_misc.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[PDU.MAXHPENUM];
             g_pdu_misc.hp_event[0].type = 0;
             g_pdu_misc.hp_event[0].severity = 1;
             g_pdu_misc.hp_event[0].enable_email = 1;
@@ -953,11 +945,11 @@ namespace DX_PCT_Tool
             g_pdu_misc.ssl_key_length = 2&4;
             //IHID
             g_pdu_misc.current_icard_count = 0;
-            g_pdu_misc.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[200];
-            g_pdu_misc.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[200];
+            g_pdu_misc.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[PDU.ICARDMAXNUM];
+            g_pdu_misc.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[PDU.ICARDMAXNUM];
             // All 200 card slots start empty, with zeroed card ids and times, allocated pin and
             // name buffers, and unused map entries.
-            for (int i = 0; i < 200; ++i)
+            for (int i = 0; i < PDU.ICARDMAXNUM; ++i)
             {
                 g_pdu_misc.ihid_card[i].pin.pin = new byte[17];
                 g_pdu_misc.ihid_card[i].pin.username = new byte[33];
@@ -1010,24 +1002,13 @@ namespace DX_PCT_Tool
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletdelay = outletdelay;
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletname = new PDU.outletmisc[PDU.MAXOUTLETNUMBER];
-            PDU.outletmisc outletnametemp = new PDU.outletmisc();
-            outletnametemp.name = new byte[PDU.OUTLETNAMELENGTH];
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.outletstatestartup = new byte[PDU.MAXOUTLETNUMBER];
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userauthobject = new PDU.authobject[PDU.MAXUSERCOUNT];
 
-            DX_PCT_Tool.Utils.PDU.authobject authobject = new DX_PCT_Tool.Utils.PDU.authobject();
-            authobject.user = new char[32];
-            authobject.userfullname = new char[62];
-            authobject.password = new char[32];
-            authobject.telnumber = new char[64];
-            authobject.mailbox = new char[64];
             g_pdu_hw.sys_hash = new byte[32];
             g_pdu_hw.macaddr = new byte[8];
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.hwfeature = g_pdu_hw;
-
-            PDU.authobject authobjecttemp = new PDU.authobject();
-            authobjecttemp = default(PDU.authobject);
 
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hp_event = new DX_PCT_Tool.Utils.PDU.HpEvent[PDU.MAXHPENUM];
 
@@ -1044,8 +1025,8 @@ namespace DX_PCT_Tool
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.sys_info = new DX_PCT_Tool.Utils.PDU.SystemInformation();
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_regs = new DX_PCT_Tool.Utils.PDU.ihid_conf_regs();
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_attr = new DX_PCT_Tool.Utils.PDU.ihidattr[PDU.iCardMaxMotorCounts];
-            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[200];
-            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[200];
+            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.ihid_card = new DX_PCT_Tool.Utils.PDU.ihidcard[PDU.ICARDMAXNUM];
+            DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.hidmap = new DX_PCT_Tool.Utils.PDU.ihidmapblock[PDU.ICARDMAXNUM];
             int miscsiglen = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PDU.pdu_misc_feature));
             Console.WriteLine("MISC SIZE :" + miscsiglen);
         }
@@ -1065,7 +1046,7 @@ namespace DX_PCT_Tool
             PDU.g_pdu_misc.userrole.userauthobject = new PDU.authobject[PDU.MAXUSERCOUNT];
             PDU.g_pdu_misc.userrole.userroleobject = new PDU.roleobject[PDU.MAXROLENUM];
             PDU.authobject authobjecttemp7 = new PDU.authobject();
-            authobjecttemp7.privilege = 0x02030088u;
+            authobjecttemp7.privilege = PDU.AUTH_LEVEL_USER;
             authobjecttemp7.user = "user".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjecttemp7.userfullname = "user".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjecttemp7.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1076,7 +1057,7 @@ namespace DX_PCT_Tool
             authobjecttemp7.roleid = 2;
             authobjecttemp7.tempunit = 0;
             PDU.authobject authobjecttemp8 = new PDU.authobject();
-            authobjecttemp8.privilege = 0x7FFFFFFFu;
+            authobjecttemp8.privilege = PDU.AUTH_LEVEL_ADMIN;
             authobjecttemp8.user = "admin".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjecttemp8.userfullname = "adminstrator".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjecttemp8.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1087,7 +1068,7 @@ namespace DX_PCT_Tool
             authobjecttemp8.roleid = 1;
             authobjecttemp8.tempunit = 0;
             PDU.authobject authobjectManager = new PDU.authobject();
-            authobjectManager.privilege = 0x7FFFFFFFu;
+            authobjectManager.privilege = PDU.AUTH_LEVEL_ADMIN;
             authobjectManager.user = "manager".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             authobjectManager.userfullname = "Redfish Manager".PadRight(PDU.USERFULLNAME, '\0').ToCharArray();
             authobjectManager.password = "12345678".PadRight(PDU.PASSWORDLENGTH, '\0').ToCharArray();
@@ -1105,13 +1086,13 @@ namespace DX_PCT_Tool
             roleobjecttemp0.role = "admin".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             roleobjecttemp0.roledesc = "admin operation".PadRight(PDU.ROLEDESCLENGTH, '\0').ToCharArray();
             roleobjecttemp0.roleid = 1;
-            roleobjecttemp0.privilege = 0x7FFFFFFFu;
+            roleobjecttemp0.privilege = PDU.AUTH_ROLE_ADMIN;
             roleobjecttemp0.switchout = 0;
             PDU.roleobject roleobjecttemp1 = new PDU.roleobject();
             roleobjecttemp1.role = "user".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
             roleobjecttemp1.roledesc = "user operation".PadRight(PDU.ROLEDESCLENGTH, '\0').ToCharArray();
             roleobjecttemp1.roleid = 2;
-            roleobjecttemp1.privilege = 0x02030088u;
+            roleobjecttemp1.privilege = PDU.AUTH_ROLE_USER;
             roleobjecttemp1.switchout = 0;
             PDU.roleobject roleobjectTemp2 = new PDU.roleobject();
             roleobjectTemp2.role = "manager".PadRight(PDU.USERLENGTH, '\0').ToCharArray();
@@ -1140,26 +1121,26 @@ namespace DX_PCT_Tool
         /// </summary>
         public void populate_sku_list2()
         {
-            int pdutype = 0;
-            string six;
+            int recordCount = 0;
+            string catalogPath;
             bool found = true;
             int skufound = 0;
-            byte[] readbuff = new byte[StructPDU_Othe_len];
-            string xpath = Application.StartupPath;
-            string folder_path = System.IO.Path.Combine(xpath, "skubin");
-            six = System.IO.Path.Combine(folder_path, "skuen.bin");
-            if (!File.Exists(six))
+            byte[] readbuff = new byte[SkuRecordLength];
+            string startupFolder = Application.StartupPath;
+            string folder_path = System.IO.Path.Combine(startupFolder, "skubin");
+            catalogPath = System.IO.Path.Combine(folder_path, "skuen.bin");
+            if (!File.Exists(catalogPath))
             {
                 MessageBox.Show("Load bin fail");
                 return;
             }
-            using (FileStream fs = new FileStream(six, FileMode.Open))
+            using (FileStream fs = new FileStream(catalogPath, FileMode.Open))
             {
-                pdutype = (int)Math.Ceiling((double)(fs.Length / StructPDU_Othe_len));
-                for (int i = 0; i < pdutype; i++)
+                recordCount = (int)(fs.Length / SkuRecordLength);
+                for (int i = 0; i < recordCount; i++)
                 {
-                    int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
-                    fs.Seek((i + 1) * StructPDU_Othe_len, SeekOrigin.Begin);
+                    fs.Read(readbuff, 0, SkuRecordLength);
+                    fs.Seek((i + 1) * SkuRecordLength, SeekOrigin.Begin);
                     DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
                     string skufile = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
@@ -1190,13 +1171,12 @@ namespace DX_PCT_Tool
                 string skufile = System.Text.Encoding.UTF8.GetString(PDU.g_pdu_misc.configfile.sku).TrimEnd('\0');
                 MessageBox.Show("This configuration file belongs to " + skufile + " sku. \n Please select the right " + skufile + ".bin file else application will Exit!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 XtraOpenFileDialog openFileDialog1 = new XtraOpenFileDialog();
-                DialogResult result = openFileDialog1.ShowDialog(); // Show the dialog.
+                openFileDialog1.ShowDialog(); // Show the dialog.
                 string select_path = openFileDialog1.FileName;
 
                 DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowserDialog = new DevExpress.XtraEditors.XtraFolderBrowserDialog();
                 folderBrowserDialog.SelectedPath = select_path;
                 string select_path_folder = folderBrowserDialog.SelectedPath;
-                string xx = select_path_folder;
 
                 string fileName = System.IO.Path.GetFileName(openFileDialog1.FileName);
                 int index = fileName.IndexOf(".");
@@ -1207,10 +1187,9 @@ namespace DX_PCT_Tool
                 }
                 else
                 {
-                    string confileext = fileName.Substring(index);
                     if (fileName == skufile+".bin")
                     {
-                        readbuff = new byte[StructPDU_Othe_len];
+                        readbuff = new byte[SkuRecordLength];
                         DX_PCT_Tool.Utils.PDU.pdu_feature pdufeature = new DX_PCT_Tool.Utils.PDU.pdu_feature();
                         if (!File.Exists(select_path_folder))
                         {
@@ -1219,12 +1198,11 @@ namespace DX_PCT_Tool
                         }
                         using (FileStream fs = new FileStream(select_path_folder, FileMode.Open))
                         {
-                            int siFeatureTemp = fs.Read(readbuff, 0, StructPDU_Othe_len);
+                            fs.Read(readbuff, 0, SkuRecordLength);
                             pdufeature = (DX_PCT_Tool.Utils.PDU.pdu_feature)Utils.Transform.ByteToStruct(readbuff, typeof(DX_PCT_Tool.Utils.PDU.pdu_feature));
                             Utils.PDU.g_pdu_feature = pdufeature;
                         }
-                        string skunumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
-                        SkuNumber = skunumber;
+                        SkuNumber = System.Text.Encoding.Default.GetString(pdufeature.sku);
                         InitSkuConf();
                         UpdateSkuConf(pdufeature);
                         UpdatePduConfig(pdufeature, 0);
@@ -1245,7 +1223,7 @@ namespace DX_PCT_Tool
         }
         private void skuTypeListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            StructPDU_Othe_len = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
+            SkuRecordLength = System.Runtime.InteropServices.Marshal.SizeOf(pdufeature);
             // populateSkuList appends, so the catalog is read again only while nothing is listed.
             if (ListPduFeature.Count == 0)
                 populateSkuList();
