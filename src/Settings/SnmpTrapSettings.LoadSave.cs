@@ -17,26 +17,26 @@ namespace DX_PCT_Tool.Settings
     {
         private void LoadGeneralData(){
 
-            byte v4  = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v1v2_enable;
-            byte v6  = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v3_enable;
+            byte v1v2Enable  = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v1v2_enable;
+            byte v3Enable  = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.v3_enable;
             uint port = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.snmp_port;
             uint tport = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.trap_port;
-            byte en   = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.trap_enable;
-            Console.WriteLine("v1/2 : " + v4.ToString() + " v3 : " + v6.ToString() + " ENABLE : " + en.ToString() + " Screen Contrast : " + PDU.g_pdu_misc.miscfeature.screencontrast.ToString());
+            byte trapEnable   = PDU.g_pdu_misc.miscfeature.snmp_conf.main_conf.trap_enable;
+            Console.WriteLine("v1/2 : " + v1v2Enable.ToString() + " v3 : " + v3Enable.ToString() + " ENABLE : " + trapEnable.ToString() + " Screen Contrast : " + PDU.g_pdu_misc.miscfeature.screencontrast.ToString());
 
             //en
-            if (v6 == 1 || v4 == 1)
+            if (v3Enable == 1 || v1v2Enable == 1)
             {
                 chkbxSnmpEnable.Checked = true;
             }
             /// ver
-            if (v6 == 1 && v4 == 1)
+            if (v3Enable == 1 && v1v2Enable == 1)
             {
                 cbSnmpVer.SelectedIndex = 2;
-            } else if (v4 == 1)
+            } else if (v1v2Enable == 1)
             {
                 cbSnmpVer.SelectedIndex = 0;
-            } else if (v6 == 1)
+            } else if (v3Enable == 1)
             {
                 cbSnmpVer.SelectedIndex = 1;
             } else

@@ -151,17 +151,17 @@ namespace DX_PCT_Tool.Settings {
 
             for (int i = 1; i <= 4; i++) {
                  var txtV3Usr = Controls.Find(string.Format("txtV3Usr{0}", i), true)[0];
-                 var txtV3En = Controls.Find(string.Format("chkbxV3Enble{0}", i), true)[0] as CheckEdit;
+                 var chkV3En = Controls.Find(string.Format("chkbxV3Enble{0}", i), true)[0] as CheckEdit;
                  Util.MarkDefault(txtV3Usr);
                  for (int j = i + 1; j <= 5; j++) {
 
-                    var txtV3En1 = Controls.Find(string.Format("chkbxV3Enble{0}", j), true)[0] as CheckEdit;
-                    var txtV3Use1r = Controls.Find(string.Format("txtV3Usr{0}", j), true)[0];
+                    var chkOtherV3En = Controls.Find(string.Format("chkbxV3Enble{0}", j), true)[0] as CheckEdit;
+                    var txtOtherV3Usr = Controls.Find(string.Format("txtV3Usr{0}", j), true)[0];
                      // Two enabled rows that are both left empty also compare equal here. In that
                      // order ValidateSnmpManager has already rejected an enabled row with an empty
                      // username before this runs.
-                     if (txtV3Usr.Text.ToLower() == txtV3Use1r.Text.ToLower() && txtV3En.Checked && txtV3En1.Checked)
-                         return Util.MarkError(txtV3Use1r, "This Username already exist!", toolTipController1);
+                     if (txtV3Usr.Text.ToLower() == txtOtherV3Usr.Text.ToLower() && chkV3En.Checked && chkOtherV3En.Checked)
+                         return Util.MarkError(txtOtherV3Usr, "This Username already exist!", toolTipController1);
                 }
             }
 
@@ -181,10 +181,10 @@ namespace DX_PCT_Tool.Settings {
                 Util.MarkDefault(txtV3Host);
                 for (int j = i + 1; j <= 5; j++) {
 
-                    var txtV3En1 = Controls.Find(string.Format("chkbxV3TrapEn{0}", j), true)[0] as CheckEdit;
-                    var txtV3Use1r = Controls.Find(string.Format("txtV3Host{0}", j), true)[0];
-                    if (txtV3Host.Text.ToLower() == txtV3Use1r.Text.ToLower() && chkbxV3TrapEn.Checked && txtV3En1.Checked)
-                        return Util.MarkError(txtV3Use1r, "This Host already exist!", toolTipController1);
+                    var chkOtherV3TrapEn = Controls.Find(string.Format("chkbxV3TrapEn{0}", j), true)[0] as CheckEdit;
+                    var txtOtherV3Host = Controls.Find(string.Format("txtV3Host{0}", j), true)[0];
+                    if (txtV3Host.Text.ToLower() == txtOtherV3Host.Text.ToLower() && chkbxV3TrapEn.Checked && chkOtherV3TrapEn.Checked)
+                        return Util.MarkError(txtOtherV3Host, "This Host already exist!", toolTipController1);
                 }
             }
 
