@@ -91,8 +91,7 @@ namespace DX_PCT_Tool.Settings
                             byte[] byteArray = ipAddressv6.GetAddressBytes();
                             int counter = (i -1) * 4;
                             for (int j = 0; j < 4; j++) { 
-                            uint transformedValue = BitConverter.ToUInt32(byteArray, j * 4); 
-                            PDU.g_pdu_misc.miscfeature.snmpUserV6Ip[counter] = transformedValue;
+                            PDU.g_pdu_misc.miscfeature.snmpUserV6Ip[counter] = BitConverter.ToUInt32(byteArray, j * 4);
                                 counter++;
                             }
                             break;
