@@ -51,7 +51,7 @@ namespace DX_PCT_Tool.Settings
         }
 
         void SaveSnmpManager(){
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= PDU.SNMP_USER_NUMBER; i++)
             {
                 // Controls are looked up by designer name with suffix 1 to 5, matching array index
                 // i - 1. A missing name makes [0] throw, and a control of another type leaves the
@@ -104,8 +104,8 @@ namespace DX_PCT_Tool.Settings
                 // PadRight sets a minimum width in characters: 81 for communities, 33 for user
                 // names, 20 for auth keys, 32 for privacy keys. Longer text is not cut, and
                 // Encoding.Default can produce more bytes than characters for non-ASCII text.
-                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i - 1].read = Encoding.Default.GetBytes(txtcommr.Text.PadRight(81, '\0')); 
-                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].write = Encoding.Default.GetBytes(txtcommw.Text.PadRight(81, '\0'));
+                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i - 1].read = Encoding.Default.GetBytes(txtcommr.Text.PadRight(PDU.READCOMMUNITYLENGTH, '\0')); 
+                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_users[i-1].write = Encoding.Default.GetBytes(txtcommw.Text.PadRight(PDU.WRITECOMMUNITYLENGTH, '\0'));
 
                 DevExpress.XtraEditors.CheckEdit chk_v3 = base.Controls.Find($"chkbxV3Enble{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
                 Control txtv3user = base.Controls.Find($"txtV3Usr{i}", true)[0] ;
@@ -119,7 +119,7 @@ namespace DX_PCT_Tool.Settings
                 // are stored unchanged. LoadSnmpManager maps 3 back to index 2, so both sides must
                 // change together.
                 if (cbv3seclvl.SelectedIndex == 2)
-                    PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type = 3u;
+                    PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type = PDU.SNMP_AUTHPRIV;
                 else
                     PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type = (uint)cbv3seclvl.SelectedIndex;
                 PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].authkey = Encoding.Default.GetBytes(txtv3authpwd.Text.PadRight(20, '\0'));
@@ -138,7 +138,7 @@ namespace DX_PCT_Tool.Settings
         {
             // Each loop pass fills one of the five manager rows from v1_users, v3_users and the
             // matching four address slots.
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= PDU.SNMP_USER_NUMBER; i++)
             {
                 DevExpress.XtraEditors.CheckEdit chk = base.Controls.Find($"chkbxV12cEnble{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
                 Control txtip = base.Controls.Find($"txtIpAddr{i}", true)[0];
@@ -190,7 +190,7 @@ namespace DX_PCT_Tool.Settings
                 txtv3user.Text = (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users?[i - 1].name?.Length > 0) ? Encoding.Default.GetString(PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].name).TrimEnd('\0') : "";
                 Console.WriteLine("VALUE : " + PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type.ToString());
                 // auth_type 3 maps to combo index 2; other values are used as the index directly.
-                if (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type == 3)
+                if (PDU.g_pdu_misc.miscfeature.snmp_conf.v3_users[i - 1].auth_type == PDU.SNMP_AUTHPRIV)
                 {
                     cbv3seclvl.SelectedIndex = 2;
                 }
@@ -209,7 +209,7 @@ namespace DX_PCT_Tool.Settings
         {
             // Each pass writes one v1/v2c receiver and one v3 receiver from the row with the same
             // suffix.
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= PDU.TRAP_USER_COUNT; i++)
             {
                 DevExpress.XtraEditors.CheckEdit chk = base.Controls.Find($"chkbxV12cTrapEn{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
                 Control txtname = base.Controls.Find($"txtV12cName{i}", true)[0];
@@ -222,7 +222,7 @@ namespace DX_PCT_Tool.Settings
                 // Every v1/v2c and v3 receiver gets the single trap port cached by
                 // LoadGeneralData, not a value per receiver.
                 PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].port = TRAPPORT;
-                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].comm = Encoding.Default.GetBytes(txtread.Text.PadRight(80, '\0'));
+                PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i - 1].comm = Encoding.Default.GetBytes(txtread.Text.PadRight(PDU.TRAPCOMMUNITYLENGTH, '\0'));
                 PDU.g_pdu_misc.miscfeature.snmp_conf.v1_trap_servers[i-1].enable = (byte)(chk.Checked ? 1 : 0);
 
                 DevExpress.XtraEditors.CheckEdit chk_v3 = base.Controls.Find($"chkbxV3TrapEn{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
@@ -262,7 +262,7 @@ namespace DX_PCT_Tool.Settings
         {
             // This reads the same control names that SaveTrapReceiver writes, five rows each for
             // v1/v2c and v3.
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= PDU.TRAP_USER_COUNT; i++)
             {
                 DevExpress.XtraEditors.CheckEdit chk = base.Controls.Find($"chkbxV12cTrapEn{i}", true)[0] as DevExpress.XtraEditors.CheckEdit;
                 Control txtname = base.Controls.Find($"txtV12cName{i}", true)[0];
