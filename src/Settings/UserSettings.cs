@@ -307,7 +307,7 @@ namespace DX_PCT_Tool.Settings
 	        }
 
 	        /************** validation: Existing Username *****************/
-	        if (IsUserAddedAlredy(userName))
+	        if (IsUserAddedAlready(userName))
 	        {
 		        row.RowError = "Username is already exist.";
 		        return false;
@@ -316,7 +316,7 @@ namespace DX_PCT_Tool.Settings
 	        return true;
         }
 
-        private bool IsUserAddedAlredy(string username)
+        private bool IsUserAddedAlready(string username)
         {
 	        // The name is looked up in g_pdu_misc, not in the grid. During a save the array has
 	        // just been reallocated and is filled row by row, so this sees only rows already
@@ -340,17 +340,17 @@ namespace DX_PCT_Tool.Settings
 
         private bool ValidateRoleTable(DataRow row)
         {
-	        string userName = row[1].ToString();
+	        string roleName = row[1].ToString();
 
 	        /************** validation: Role Value *****************/
-	        if (IsRoleAddedAlready(userName))
+	        if (IsRoleAddedAlready(roleName))
 	        {
 		        row.RowError = "Role name is already exist.";
 		        return false;
 			}
 
 			/************** validation: Role Name *****************/
-			if (string.IsNullOrEmpty(userName) || (userName.Length < 4 || userName.Length > 32))
+			if (string.IsNullOrEmpty(roleName) || (roleName.Length < 4 || roleName.Length > 32))
 			{
 				row.RowError = "Please enter valid role name (Between 4 to 32 character length).";
 				return false;
@@ -492,17 +492,17 @@ namespace DX_PCT_Tool.Settings
 		        userRole.privilege = 0x2030088;
 		        userRole.switchout = 0;
 
-		        var sshRole = new roleobject();
-		        sshRole.role = "manager".PadRight(32, '\0').ToCharArray();
-		        sshRole.roledesc = "Redfish Manager".PadRight(64, '\0').ToCharArray();
-		        sshRole.roleid = 3;
-		        sshRole.privilege = 0x7DFFBFFF;
-		        sshRole.switchout = 0;
+		        var managerRole = new roleobject();
+		        managerRole.role = "manager".PadRight(32, '\0').ToCharArray();
+		        managerRole.roledesc = "Redfish Manager".PadRight(64, '\0').ToCharArray();
+		        managerRole.roleid = 3;
+		        managerRole.privilege = 0x7DFFBFFF;
+		        managerRole.switchout = 0;
 
 		        // The slot order admin, user, manager follows role ids 1, 2 and 3.
 		        g_pdu_misc.userrole.userroleobject[0] = adminRole;
 		        g_pdu_misc.userrole.userroleobject[1] = userRole;
-		        g_pdu_misc.userrole.userroleobject[2] = sshRole;
+		        g_pdu_misc.userrole.userroleobject[2] = managerRole;
 
 				// Save Session Management data to the local data structure
 		        SaveSessionManagementData();
