@@ -122,7 +122,6 @@ namespace DX_PCT_Tool.Settings
                 // survives. For example, a stored 0x06 with the first box checked and the second
                 // unchecked becomes 0x07 and then 0x05.
                 usedValue = radiusdata;
-                radiusdata = (byte)0x00;
 
                 // Radius enable logic on ssecond server (bit 2)
                 if (chkRadEnable1.Checked)
