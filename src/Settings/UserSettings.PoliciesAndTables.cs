@@ -66,7 +66,7 @@ namespace DX_PCT_Tool.Settings
                 // Each field is padded with NUL to its fixed size of 64, 128 or 80 bytes. PadRight
                 // never shortens, so longer text yields a longer array. Encoding.Default is the
                 // system ANSI code page, so characters it cannot map are replaced.
-                PDU.g_pdu_misc.miscfeature.ldaphostname = Encoding.Default.GetBytes(txtLdapServer.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.ldaphostname = Encoding.Default.GetBytes(txtLdapServer.Text.PadRight(PDU.LDAPHOSTNAMELEN, '\0'));
                 // The port check above has already refused text that is not a number from 0 to
                 // 65535.
                 PDU.g_pdu_misc.miscfeature.ldapport = ldapPort;
@@ -132,12 +132,12 @@ namespace DX_PCT_Tool.Settings
                 PDU.g_pdu_misc.miscfeature.radiusenable = radiusdata;
 
 
-                PDU.g_pdu_misc.miscfeature.radiushostname1 = Encoding.Default.GetBytes(txtRadSrv.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.radiushostname1 = Encoding.Default.GetBytes(txtRadSrv.Text.PadRight(PDU.RADIUSHOSTNAMELEN, '\0'));
                 // Same rule as the LDAP port: the checks above have already refused text that is not
                 // a number from 0 to 65535.
                 PDU.g_pdu_misc.miscfeature.radiusport1 = radiusPort1;
                 PDU.g_pdu_misc.miscfeature.radius_secret1 = Encoding.Default.GetBytes(txtRadSecret.Text.PadRight(80, '\0'));
-                PDU.g_pdu_misc.miscfeature.radiushostname2 = Encoding.Default.GetBytes(txtRadSrv1.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.radiushostname2 = Encoding.Default.GetBytes(txtRadSrv1.Text.PadRight(PDU.RADIUSHOSTNAMELEN, '\0'));
                 PDU.g_pdu_misc.miscfeature.radiusport2 = radiusPort2;
                 PDU.g_pdu_misc.miscfeature.radius_secret2 = Encoding.Default.GetBytes(txtRadSecret1.Text.PadRight(80, '\0'));
 
@@ -516,12 +516,12 @@ namespace DX_PCT_Tool.Settings
         private void UpdateUserObject(string[] obj)
         {
             int val = PDU.g_pdu_misc.userrole.usercount;
-            PDU.g_pdu_misc.userrole.userauthobject[val].user = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].userfullname = "".PadRight(62, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].password = obj[2].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].telnumber = "".PadRight(64, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].mailbox = "".PadRight(64, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].user_active = 1;
+            PDU.g_pdu_misc.userrole.userauthobject[val].user = obj[1].PadRight(PDU.USR_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].userfullname = "".PadRight(PDU.USRFULL_MAXLEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].password = obj[2].PadRight(PDU.PWD_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].telnumber = "".PadRight(PDU.TEL_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].mailbox = "".PadRight(PDU.MAIL_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].user_active = PDU.USER_ACTIVE;
             // Every user added here is active; forcechangepwd follows the row's flag ("1" or "0").
             PDU.g_pdu_misc.userrole.userauthobject[val].forcechangepwd = (byte)(obj[4] == "1" ? 1 : 0);
             PDU.g_pdu_misc.userrole.userauthobject[val].tempunit = 0;
@@ -539,17 +539,17 @@ namespace DX_PCT_Tool.Settings
         {
             byte val = PDU.g_pdu_misc.userrole.rolecount;
             Console.WriteLine($"{val}-[{string.Join(", ", obj)}]");
-            PDU.g_pdu_misc.userrole.userroleobject[val].role = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userroleobject[val].roledesc = obj[2].PadRight(64, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[val].role = obj[1].PadRight(PDU.ROLE_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[val].roledesc = obj[2].PadRight(PDU.ROLEDESC_LEN, '\0').ToCharArray();
             if (rolePrivileges.SelectedIndex == 1)
             {
-                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = 1;
-                PDU.g_pdu_misc.userrole.userroleobject[val].privilege = 0x7FFFFFFF;
+                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = PDU.ADMIN_ROLE_ID;
+                PDU.g_pdu_misc.userrole.userroleobject[val].privilege = PDU.AUTH_ROLE_ADMIN;
                 PDU.g_pdu_misc.userrole.userroleobject[val].switchout = 0xFF;
             }
             else
             {
-                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = 2;
+                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = PDU.USER_ROLE_ID;
                 PDU.g_pdu_misc.userrole.userroleobject[val].privilege = 0x00;
                 PDU.g_pdu_misc.userrole.userroleobject[val].switchout = 0x00;
             }
@@ -564,17 +564,17 @@ namespace DX_PCT_Tool.Settings
         private void UpdateRoleObject(byte count, string[] obj)
         {
             Console.WriteLine(count.ToString() + " " + string.Join(", ", obj));
-            PDU.g_pdu_misc.userrole.userroleobject[count].role = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userroleobject[count].roledesc = obj[2].PadRight(64, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[count].role = obj[1].PadRight(PDU.ROLE_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[count].roledesc = obj[2].PadRight(PDU.ROLEDESC_LEN, '\0').ToCharArray();
             if (rolePrivileges.SelectedIndex == 1)
             {
-                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = 1;
-                PDU.g_pdu_misc.userrole.userroleobject[count].privilege = 0x7FFFFFFF;
+                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = PDU.ADMIN_ROLE_ID;
+                PDU.g_pdu_misc.userrole.userroleobject[count].privilege = PDU.AUTH_ROLE_ADMIN;
                 PDU.g_pdu_misc.userrole.userroleobject[count].switchout = 0xFF;
             }
             else
             {
-                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = 2;
+                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = PDU.USER_ROLE_ID;
                 PDU.g_pdu_misc.userrole.userroleobject[count].privilege = 0x00;
                 PDU.g_pdu_misc.userrole.userroleobject[count].switchout = 0x00;
             }

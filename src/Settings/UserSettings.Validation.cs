@@ -22,7 +22,7 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtConfirmPassword);
 
             // At 16 users the 17th is refused, so the count never grows beyond 16.
-            if (gridViewUser.RowCount >= 16)
+            if (gridViewUser.RowCount >= PDU.MAXUSERCOUNT)
             {
                 return Util.MarkError(txtUsername, "Maxmimun Users allowed are 16.", toolTipController1);
             }
@@ -34,11 +34,11 @@ namespace DX_PCT_Tool.Settings
                 return Util.MarkError(txtUsername, "Username is already exist.", toolTipController1);
             }
             // Both bounds are inclusive: 4 and 32 characters pass, 3 and 33 fail.
-            if (Util.CheckForNullOrEmpty(txtUsername) || txtUsername.Text.Length < 4 || txtUsername.Text.Length > 32)
+            if (Util.CheckForNullOrEmpty(txtUsername) || txtUsername.Text.Length < 4 || txtUsername.Text.Length > PDU.USR_LEN)
             {
                 return Util.MarkError(txtUsername, "Please enter valid Username (Between 4 to 32 character length).", toolTipController1);
             }
-            if (Util.CheckForNullOrEmpty(txtPassword) || txtPassword.Text.Length < 8 || txtPassword.Text.Length > 32)
+            if (Util.CheckForNullOrEmpty(txtPassword) || txtPassword.Text.Length < 8 || txtPassword.Text.Length > PDU.PWD_LEN)
             {
                 return Util.MarkError(txtPassword, "Please enter valid Password (Between 8 to 32 character length).", toolTipController1);
             }
@@ -67,7 +67,7 @@ namespace DX_PCT_Tool.Settings
             Util.MarkDefault(txtRoleDesc);
 
             // The same 16-entry cap as for users, applied to roles.
-            if (gridViewRoles.RowCount >= 16)
+            if (gridViewRoles.RowCount >= PDU.MAXROLENUM)
             {
                 return Util.MarkError(txtRoleName, "Maxmimun Roles allowed are 16.", toolTipController1);
             }
@@ -76,7 +76,7 @@ namespace DX_PCT_Tool.Settings
             {
                 return Util.MarkError(txtRoleName, "Role name is already exist.", toolTipController1);
             }
-            if (Util.CheckForNullOrEmpty(txtRoleName) || txtRoleName.Text.Length < 4 || txtRoleName.Text.Length > 32)
+            if (Util.CheckForNullOrEmpty(txtRoleName) || txtRoleName.Text.Length < 4 || txtRoleName.Text.Length > PDU.ROLE_LEN)
             {
                 return Util.MarkError(txtRoleName, "Please enter valid Role name (Between 4 to 32 character length).", toolTipController1);
             }

@@ -273,14 +273,14 @@ namespace DX_PCT_Tool.Settings
             string forcePwdChange = row[4].ToString();
 
             /************** validation: Username *****************/
-            if (string.IsNullOrEmpty(userName) || string.IsNullOrWhiteSpace(userName) || userName.Length < 4 || userName.Length > 32)
+            if (string.IsNullOrEmpty(userName) || string.IsNullOrWhiteSpace(userName) || userName.Length < 4 || userName.Length > USR_LEN)
             {
 	            row.RowError = "Please enter valid Username (Between 4 to 32 character length).";
 	            return false;
 			}
 
 	        /************** validation: Password  *****************/
-	        if (string.IsNullOrEmpty(password) || string.IsNullOrWhiteSpace(password)|| password.Length < 8 || password.Length > 32)
+	        if (string.IsNullOrEmpty(password) || string.IsNullOrWhiteSpace(password)|| password.Length < 8 || password.Length > PWD_LEN)
 	        {
 		        row.RowError = "Please enter valid Password (Between 8 to 32 character length).";
 		        return false;
@@ -350,7 +350,7 @@ namespace DX_PCT_Tool.Settings
 			}
 
 			/************** validation: Role Name *****************/
-			if (string.IsNullOrEmpty(roleName) || (roleName.Length < 4 || roleName.Length > 32))
+			if (string.IsNullOrEmpty(roleName) || (roleName.Length < 4 || roleName.Length > ROLE_LEN))
 			{
 				row.RowError = "Please enter valid role name (Between 4 to 32 character length).";
 				return false;
@@ -394,7 +394,7 @@ namespace DX_PCT_Tool.Settings
 		        // The stored users are kept aside and put back if a row fails validation.
 		        authobject[] storedUsers = g_pdu_misc.userrole.userauthobject;
 		        byte storedUserCount = g_pdu_misc.userrole.usercount;
-		        g_pdu_misc.userrole.userauthobject = new authobject[16];
+		        g_pdu_misc.userrole.userauthobject = new authobject[MAXUSERCOUNT];
 		        foreach (DataRow row in userTable.Rows)
 		        {
 			        bool res = ValidateUserTable(row);
@@ -408,25 +408,25 @@ namespace DX_PCT_Tool.Settings
 				        // These are fixed 32-character fields padded with NULs. PadRight never
 				        // truncates, so only the 32-character limit in ValidateUserTable keeps
 				        // them at exactly 32. For example, "admin" becomes 5 letters and 27 NULs.
-				        g_pdu_misc.userrole.userauthobject[counter].user = usrname.PadRight(32, '\0').ToCharArray();
-				        g_pdu_misc.userrole.userauthobject[counter].password = passwrd.PadRight(32, '\0').ToCharArray();
+				        g_pdu_misc.userrole.userauthobject[counter].user = usrname.PadRight(USR_LEN, '\0').ToCharArray();
+				        g_pdu_misc.userrole.userauthobject[counter].password = passwrd.PadRight(PWD_LEN, '\0').ToCharArray();
 
 				        // Role ids are admin 1, user 2 and manager 3, and they must match the ids
 				        // of the built-in roles written below. Validation has already limited the
 				        // role to these three names, so exactly one branch runs.
 				        if (role.ToLower() == "admin")
 				        {
-					        g_pdu_misc.userrole.userauthobject[counter].roleid = 1;
+					        g_pdu_misc.userrole.userauthobject[counter].roleid = ADMIN_ROLE_ID;
 				        }
 
 				        if (role.ToLower() == "manager")
 				        {
-					        g_pdu_misc.userrole.userauthobject[counter].roleid = 3;
+					        g_pdu_misc.userrole.userauthobject[counter].roleid = DNAUSER_ROLE_ID;
 				        }
 
 				        if (role.ToLower() == "user")
 				        {
-					        g_pdu_misc.userrole.userauthobject[counter].roleid = 2;
+					        g_pdu_misc.userrole.userauthobject[counter].roleid = USER_ROLE_ID;
 				        }
 
 				        // The bool column's ToString gives "True" or "False". The comparison is
@@ -451,7 +451,7 @@ namespace DX_PCT_Tool.Settings
 		        // The stored roles are kept aside and put back if a row fails validation.
 		        roleobject[] storedRoles = g_pdu_misc.userrole.userroleobject;
 		        byte storedRoleCount = g_pdu_misc.userrole.rolecount;
-		        g_pdu_misc.userrole.userroleobject = new roleobject[16];
+		        g_pdu_misc.userrole.userroleobject = new roleobject[MAXROLENUM];
 		        // Counting restarts from zero before UpdateRoleObject is called for each grid row.
 		        // Each call receives the row number, name and description as strings.
 		        g_pdu_misc.userrole.rolecount = 0;
@@ -479,24 +479,24 @@ namespace DX_PCT_Tool.Settings
 		        // The built-in roles are written after the grid rows are processed, so they always
 		        // end up in slots 0 to 2. Names are padded to 32 characters and descriptions to
 		        // 64. Their privilege values are fixed and cannot be edited on this form.
-		        adminRole.role = "admin".PadRight(32, '\0').ToCharArray();
-		        adminRole.roledesc = "admin operation".PadRight(64, '\0').ToCharArray();
-		        adminRole.roleid = 1;
-		        adminRole.privilege = 0x7fffffff;
+		        adminRole.role = "admin".PadRight(ROLE_LEN, '\0').ToCharArray();
+		        adminRole.roledesc = "admin operation".PadRight(ROLEDESC_LEN, '\0').ToCharArray();
+		        adminRole.roleid = ADMIN_ROLE_ID;
+		        adminRole.privilege = AUTH_ROLE_ADMIN;
 		        adminRole.switchout = 0;
 
 		        var userRole = new roleobject();
-		        userRole.role = "user".PadRight(32, '\0').ToCharArray();
-		        userRole.roledesc = "user operation".PadRight(64, '\0').ToCharArray();
-		        userRole.roleid = 2;
-		        userRole.privilege = 0x2030088;
+		        userRole.role = "user".PadRight(ROLE_LEN, '\0').ToCharArray();
+		        userRole.roledesc = "user operation".PadRight(ROLEDESC_LEN, '\0').ToCharArray();
+		        userRole.roleid = USER_ROLE_ID;
+		        userRole.privilege = AUTH_ROLE_USER;
 		        userRole.switchout = 0;
 
 		        var managerRole = new roleobject();
-		        managerRole.role = "manager".PadRight(32, '\0').ToCharArray();
-		        managerRole.roledesc = "Redfish Manager".PadRight(64, '\0').ToCharArray();
-		        managerRole.roleid = 3;
-		        managerRole.privilege = 0x7DFFBFFF;
+		        managerRole.role = "manager".PadRight(ROLE_LEN, '\0').ToCharArray();
+		        managerRole.roledesc = "Redfish Manager".PadRight(ROLEDESC_LEN, '\0').ToCharArray();
+		        managerRole.roleid = DNAUSER_ROLE_ID;
+		        managerRole.privilege = AUTH_LEVEL_DNAUSER;
 		        managerRole.switchout = 0;
 
 		        // The slot order admin, user, manager follows role ids 1, 2 and 3.
