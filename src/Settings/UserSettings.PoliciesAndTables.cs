@@ -182,30 +182,30 @@ namespace DX_PCT_Tool.Settings
             // default.
             switch (PDU.g_pdu_misc.miscfeature.pwdaginginterval)
             {
-                case 10080:
+                case PDU.SEVEN_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 0;
                     break;
-                case 20160:
+                case PDU.FOURTEEN_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 1;
                     break;
 
-                case 43200:
+                case PDU.THIRTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 2;
                     break;
 
-                case 86400:
+                case PDU.SIXTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 3;
                     break;
-                case 129600:
+                case PDU.NIGHTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 4;
                     break;
-                case 259200:
+                case PDU.HALFYR_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 5;
                     break;
-                case 525600:
+                case PDU.YEAR_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 6;
                     break;
-                case 0:
+                case PDU.Never_Expire:
                     txtPasswordAgingInterval.SelectedIndex = 7;
                     break;
                 default:
@@ -354,31 +354,31 @@ namespace DX_PCT_Tool.Settings
             switch (pwdLmt)
             {
                 case 0:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 10080;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SEVEN_DAYS;
                     break;
                 case 1:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 20160;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.FOURTEEN_DAYS;
                     break;
                 case 2:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 43200;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.THIRTY_DAYS;
                     break;
                 case 3:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 86400;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SIXTY_DAYS;
                     break;
                 case 4:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 129600;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.NIGHTY_DAYS;
                     break;
                 case 5:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 259200;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.HALFYR_DAYS;
                     break;
                 case 6:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 525600;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.YEAR_DAYS;
                     break;
                 case 7:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 0;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.Never_Expire;
                     break;
                 default:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 86400;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SIXTY_DAYS;
                     break;
             }
 
