@@ -66,7 +66,7 @@ namespace DX_PCT_Tool.Settings
                 // Each field is padded with NUL to its fixed size of 64, 128 or 80 bytes. PadRight
                 // never shortens, so longer text yields a longer array. Encoding.Default is the
                 // system ANSI code page, so characters it cannot map are replaced.
-                PDU.g_pdu_misc.miscfeature.ldaphostname = Encoding.Default.GetBytes(txtLdapServer.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.ldaphostname = Encoding.Default.GetBytes(txtLdapServer.Text.PadRight(PDU.LDAPHOSTNAMELEN, '\0'));
                 // The port check above has already refused text that is not a number from 0 to
                 // 65535.
                 PDU.g_pdu_misc.miscfeature.ldapport = ldapPort;
@@ -122,7 +122,6 @@ namespace DX_PCT_Tool.Settings
                 // survives. For example, a stored 0x06 with the first box checked and the second
                 // unchecked becomes 0x07 and then 0x05.
                 usedValue = radiusdata;
-                radiusdata = (byte)0x00;
 
                 // Radius enable logic on ssecond server (bit 2)
                 if (chkRadEnable1.Checked)
@@ -133,12 +132,12 @@ namespace DX_PCT_Tool.Settings
                 PDU.g_pdu_misc.miscfeature.radiusenable = radiusdata;
 
 
-                PDU.g_pdu_misc.miscfeature.radiushostname1 = Encoding.Default.GetBytes(txtRadSrv.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.radiushostname1 = Encoding.Default.GetBytes(txtRadSrv.Text.PadRight(PDU.RADIUSHOSTNAMELEN, '\0'));
                 // Same rule as the LDAP port: the checks above have already refused text that is not
                 // a number from 0 to 65535.
                 PDU.g_pdu_misc.miscfeature.radiusport1 = radiusPort1;
                 PDU.g_pdu_misc.miscfeature.radius_secret1 = Encoding.Default.GetBytes(txtRadSecret.Text.PadRight(80, '\0'));
-                PDU.g_pdu_misc.miscfeature.radiushostname2 = Encoding.Default.GetBytes(txtRadSrv1.Text.PadRight(64, '\0'));
+                PDU.g_pdu_misc.miscfeature.radiushostname2 = Encoding.Default.GetBytes(txtRadSrv1.Text.PadRight(PDU.RADIUSHOSTNAMELEN, '\0'));
                 PDU.g_pdu_misc.miscfeature.radiusport2 = radiusPort2;
                 PDU.g_pdu_misc.miscfeature.radius_secret2 = Encoding.Default.GetBytes(txtRadSecret1.Text.PadRight(80, '\0'));
 
@@ -183,30 +182,30 @@ namespace DX_PCT_Tool.Settings
             // default.
             switch (PDU.g_pdu_misc.miscfeature.pwdaginginterval)
             {
-                case 10080:
+                case PDU.SEVEN_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 0;
                     break;
-                case 20160:
+                case PDU.FOURTEEN_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 1;
                     break;
 
-                case 43200:
+                case PDU.THIRTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 2;
                     break;
 
-                case 86400:
+                case PDU.SIXTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 3;
                     break;
-                case 129600:
+                case PDU.NIGHTY_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 4;
                     break;
-                case 259200:
+                case PDU.HALFYR_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 5;
                     break;
-                case 525600:
+                case PDU.YEAR_DAYS:
                     txtPasswordAgingInterval.SelectedIndex = 6;
                     break;
-                case 0:
+                case PDU.Never_Expire:
                     txtPasswordAgingInterval.SelectedIndex = 7;
                     break;
                 default:
@@ -355,31 +354,31 @@ namespace DX_PCT_Tool.Settings
             switch (pwdLmt)
             {
                 case 0:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 10080;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SEVEN_DAYS;
                     break;
                 case 1:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 20160;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.FOURTEEN_DAYS;
                     break;
                 case 2:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 43200;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.THIRTY_DAYS;
                     break;
                 case 3:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 86400;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SIXTY_DAYS;
                     break;
                 case 4:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 129600;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.NIGHTY_DAYS;
                     break;
                 case 5:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 259200;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.HALFYR_DAYS;
                     break;
                 case 6:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 525600;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.YEAR_DAYS;
                     break;
                 case 7:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 0;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.Never_Expire;
                     break;
                 default:
-                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = 86400;
+                    PDU.g_pdu_misc.miscfeature.pwdaginginterval = PDU.SIXTY_DAYS;
                     break;
             }
 
@@ -517,12 +516,12 @@ namespace DX_PCT_Tool.Settings
         private void UpdateUserObject(string[] obj)
         {
             int val = PDU.g_pdu_misc.userrole.usercount;
-            PDU.g_pdu_misc.userrole.userauthobject[val].user = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].userfullname = "".PadRight(62, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].password = obj[2].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].telnumber = "".PadRight(64, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].mailbox = "".PadRight(64, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userauthobject[val].user_active = 1;
+            PDU.g_pdu_misc.userrole.userauthobject[val].user = obj[1].PadRight(PDU.USR_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].userfullname = "".PadRight(PDU.USRFULL_MAXLEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].password = obj[2].PadRight(PDU.PWD_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].telnumber = "".PadRight(PDU.TEL_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].mailbox = "".PadRight(PDU.MAIL_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userauthobject[val].user_active = PDU.USER_ACTIVE;
             // Every user added here is active; forcechangepwd follows the row's flag ("1" or "0").
             PDU.g_pdu_misc.userrole.userauthobject[val].forcechangepwd = (byte)(obj[4] == "1" ? 1 : 0);
             PDU.g_pdu_misc.userrole.userauthobject[val].tempunit = 0;
@@ -540,17 +539,17 @@ namespace DX_PCT_Tool.Settings
         {
             byte val = PDU.g_pdu_misc.userrole.rolecount;
             Console.WriteLine($"{val}-[{string.Join(", ", obj)}]");
-            PDU.g_pdu_misc.userrole.userroleobject[val].role = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userroleobject[val].roledesc = obj[2].PadRight(64, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[val].role = obj[1].PadRight(PDU.ROLE_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[val].roledesc = obj[2].PadRight(PDU.ROLEDESC_LEN, '\0').ToCharArray();
             if (rolePrivileges.SelectedIndex == 1)
             {
-                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = 1;
-                PDU.g_pdu_misc.userrole.userroleobject[val].privilege = 0x7FFFFFFF;
+                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = PDU.ADMIN_ROLE_ID;
+                PDU.g_pdu_misc.userrole.userroleobject[val].privilege = PDU.AUTH_ROLE_ADMIN;
                 PDU.g_pdu_misc.userrole.userroleobject[val].switchout = 0xFF;
             }
             else
             {
-                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = 2;
+                PDU.g_pdu_misc.userrole.userroleobject[val].roleid = PDU.USER_ROLE_ID;
                 PDU.g_pdu_misc.userrole.userroleobject[val].privilege = 0x00;
                 PDU.g_pdu_misc.userrole.userroleobject[val].switchout = 0x00;
             }
@@ -565,17 +564,17 @@ namespace DX_PCT_Tool.Settings
         private void UpdateRoleObject(byte count, string[] obj)
         {
             Console.WriteLine(count.ToString() + " " + string.Join(", ", obj));
-            PDU.g_pdu_misc.userrole.userroleobject[count].role = obj[1].PadRight(32, '\0').ToCharArray();
-            PDU.g_pdu_misc.userrole.userroleobject[count].roledesc = obj[2].PadRight(64, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[count].role = obj[1].PadRight(PDU.ROLE_LEN, '\0').ToCharArray();
+            PDU.g_pdu_misc.userrole.userroleobject[count].roledesc = obj[2].PadRight(PDU.ROLEDESC_LEN, '\0').ToCharArray();
             if (rolePrivileges.SelectedIndex == 1)
             {
-                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = 1;
-                PDU.g_pdu_misc.userrole.userroleobject[count].privilege = 0x7FFFFFFF;
+                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = PDU.ADMIN_ROLE_ID;
+                PDU.g_pdu_misc.userrole.userroleobject[count].privilege = PDU.AUTH_ROLE_ADMIN;
                 PDU.g_pdu_misc.userrole.userroleobject[count].switchout = 0xFF;
             }
             else
             {
-                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = 2;
+                PDU.g_pdu_misc.userrole.userroleobject[count].roleid = PDU.USER_ROLE_ID;
                 PDU.g_pdu_misc.userrole.userroleobject[count].privilege = 0x00;
                 PDU.g_pdu_misc.userrole.userroleobject[count].switchout = 0x00;
             }
