@@ -14,43 +14,43 @@ namespace DX_PCT_Tool.Settings
         private void LoadEBM()
         {
             // 458752 is 0x70000, which sets all three channel bits.
-            if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 458752U)
+            if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.EMAIL_SNMP_SYSLOG)
             {
                 chkEmailEBM.Checked = true;
                 chkSnmpTrapEBM.Checked = true;
                 chkSyslogEBM.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 0U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.ZERO_EVENT)
             {
                 chkEmailEBM.Checked = false;
                 chkSnmpTrapEBM.Checked = false;
                 chkSyslogEBM.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 65536U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.EMAIL_EVENT)
             {
                 chkEmailEBM.Checked = true;
                 chkSnmpTrapEBM.Checked = false;
                 chkSyslogEBM.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 131072U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.SNMPTRAP_EVENT)
             {
                 chkEmailEBM.Checked = false;
                 chkSnmpTrapEBM.Checked = true;
                 chkSyslogEBM.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 262144U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.SYSLOG_EVENT)
             {
                 chkEmailEBM.Checked = false;
                 chkSnmpTrapEBM.Checked = false;
                 chkSyslogEBM.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 196608U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.EMAIL_SNMP_EVENT)
             {
                 chkEmailEBM.Checked = true;
                 chkSnmpTrapEBM.Checked = true;
                 chkSyslogEBM.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == 327680U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.usbc == PDU.EMAIL_SYSLOG_EVENT)
             {
                 chkEmailEBM.Checked = true;
                 chkSnmpTrapEBM.Checked = false;
@@ -61,7 +61,7 @@ namespace DX_PCT_Tool.Settings
                 // Values are matched exactly, not bit-tested. Any mask with a bit outside 16 to
                 // 18, such as 0x70001, matches no branch and returns here, leaving the boxes as
                 // they were.
-                if (PDU.g_pdu_misc.miscfeature.eventrule.usbc != 393216U)
+                if (PDU.g_pdu_misc.miscfeature.eventrule.usbc != PDU.SNMP_SYSLOG_EVENT)
                     return;
                 chkEmailEBM.Checked = false;
                 chkSnmpTrapEBM.Checked = true;
@@ -74,43 +74,43 @@ namespace DX_PCT_Tool.Settings
         /// </summary>
         private void LoadLRE()
         {
-            if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 458752U)
+            if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.EMAIL_SNMP_SYSLOG)
             {
                 chkEmailLRE.Checked = true;
                 chkSnmpTrapLRE.Checked = true;
                 chkSyslogLRE.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 0U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.ZERO_EVENT)
             {
                 chkEmailLRE.Checked = false;
                 chkSnmpTrapLRE.Checked = false;
                 chkSyslogLRE.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 65536U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.EMAIL_EVENT)
             {
                 chkEmailLRE.Checked = true;
                 chkSnmpTrapLRE.Checked = false;
                 chkSyslogLRE.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 131072U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.SNMPTRAP_EVENT)
             {
                 chkEmailLRE.Checked = false;
                 chkSnmpTrapLRE.Checked = true;
                 chkSyslogLRE.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 262144U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.SYSLOG_EVENT)
             {
                 chkEmailLRE.Checked = false;
                 chkSnmpTrapLRE.Checked = false;
                 chkSyslogLRE.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 196608U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.EMAIL_SNMP_EVENT)
             {
                 chkEmailLRE.Checked = true;
                 chkSnmpTrapLRE.Checked = true;
                 chkSyslogLRE.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == 327680U)
+            else if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc == PDU.EMAIL_SYSLOG_EVENT)
             {
                 chkEmailLRE.Checked = true;
                 chkSnmpTrapLRE.Checked = false;
@@ -119,7 +119,7 @@ namespace DX_PCT_Tool.Settings
             else
             {
                 // Any mask not listed above leaves the LRE boxes unchanged.
-                if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc != 393216U)
+                if (PDU.g_pdu_misc.miscfeature.eventrule.ldsc != PDU.SNMP_SYSLOG_EVENT)
                     return;
                 chkEmailLRE.Checked = false;
                 chkSnmpTrapLRE.Checked = true;
@@ -133,43 +133,43 @@ namespace DX_PCT_Tool.Settings
         /// </summary>
         private void LoadPOWS()
         {
-            if (PDU.g_pdu_misc.miscfeature.pows == 458752U)
+            if (PDU.g_pdu_misc.miscfeature.pows == PDU.EMAIL_SNMP_SYSLOG)
             {
                 chkEmailPSSC.Checked = true;
                 chkSnmpTrapPSSC.Checked = true;
                 chkSyslogPSSC.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 0U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.ZERO_EVENT)
             {
                 chkEmailPSSC.Checked = false;
                 chkSnmpTrapPSSC.Checked = false;
                 chkSyslogPSSC.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 65536U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.EMAIL_EVENT)
             {
                 chkEmailPSSC.Checked = true;
                 chkSnmpTrapPSSC.Checked = false;
                 chkSyslogPSSC.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 131072U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.SNMPTRAP_EVENT)
             {
                 chkEmailPSSC.Checked = false;
                 chkSnmpTrapPSSC.Checked = true;
                 chkSyslogPSSC.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 262144U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.SYSLOG_EVENT)
             {
                 chkEmailPSSC.Checked = false;
                 chkSnmpTrapPSSC.Checked = false;
                 chkSyslogPSSC.Checked = true;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 196608U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.EMAIL_SNMP_EVENT)
             {
                 chkEmailPSSC.Checked = true;
                 chkSnmpTrapPSSC.Checked = true;
                 chkSyslogPSSC.Checked = false;
             }
-            else if (PDU.g_pdu_misc.miscfeature.pows == 327680U)
+            else if (PDU.g_pdu_misc.miscfeature.pows == PDU.EMAIL_SYSLOG_EVENT)
             {
                 chkEmailPSSC.Checked = true;
                 chkSnmpTrapPSSC.Checked = false;
@@ -178,7 +178,7 @@ namespace DX_PCT_Tool.Settings
             else
             {
                 // Any mask not listed above leaves the PSSC boxes unchanged.
-                if (PDU.g_pdu_misc.miscfeature.pows != 393216U)
+                if (PDU.g_pdu_misc.miscfeature.pows != PDU.SNMP_SYSLOG_EVENT)
                     return;
                 chkEmailPSSC.Checked = false;
                 chkSnmpTrapPSSC.Checked = true;

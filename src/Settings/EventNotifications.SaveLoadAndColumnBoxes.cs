@@ -21,37 +21,37 @@ namespace DX_PCT_Tool.Settings
             // exactly one of them runs and their order does not matter.
             if (chkEmailURSC.Checked && chkSnmpTrapURSC.Checked && chkSyslogURSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailURSC.Checked == false && chkSnmpTrapURSC.Checked == false && chkSyslogURSC.Checked == false)
             {
                 // Zero means no channel for this event; the Load methods clear all three boxes for
                 // it.
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailURSC.Checked && chkSnmpTrapURSC.Checked == false && chkSyslogURSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailURSC.Checked == false && chkSnmpTrapURSC.Checked && chkSyslogURSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailURSC.Checked == false && chkSnmpTrapURSC.Checked == false && chkSyslogURSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailURSC.Checked && chkSnmpTrapURSC.Checked && chkSyslogURSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailURSC.Checked && chkSnmpTrapURSC.Checked == false && chkSyslogURSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailURSC.Checked == false && chkSnmpTrapURSC.Checked && chkSyslogURSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.rosc = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -62,35 +62,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailFWU.Checked && chkSnmpTrapFWU.Checked && chkSyslogFWU.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailFWU.Checked == false && chkSnmpTrapFWU.Checked == false && chkSyslogFWU.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailFWU.Checked && chkSnmpTrapFWU.Checked == false && chkSyslogFWU.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailFWU.Checked == false && chkSnmpTrapFWU.Checked && chkSyslogFWU.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailFWU.Checked == false && chkSnmpTrapFWU.Checked == false && chkSyslogFWU.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailFWU.Checked && chkSnmpTrapFWU.Checked && chkSyslogFWU.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailFWU.Checked && chkSnmpTrapFWU.Checked == false && chkSyslogFWU.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailFWU.Checked == false && chkSnmpTrapFWU.Checked && chkSyslogFWU.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.fmup = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -101,35 +101,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailCSC.Checked && chkSnmpTrapCSC.Checked && chkSyslogCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailCSC.Checked == false && chkSnmpTrapCSC.Checked == false && chkSyslogCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailCSC.Checked && chkSnmpTrapCSC.Checked == false && chkSyslogCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailCSC.Checked == false && chkSnmpTrapCSC.Checked && chkSyslogCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailCSC.Checked == false && chkSnmpTrapCSC.Checked == false && chkSyslogCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailCSC.Checked && chkSnmpTrapCSC.Checked && chkSyslogCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailCSC.Checked && chkSnmpTrapCSC.Checked == false && chkSyslogCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailCSC.Checked == false && chkSnmpTrapCSC.Checked && chkSyslogCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cssc = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -140,35 +140,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailDCSC.Checked && chkSnmpTrapDCSC.Checked && chkSyslogDCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailDCSC.Checked == false && chkSnmpTrapDCSC.Checked == false && chkSyslogDCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailDCSC.Checked && chkSnmpTrapDCSC.Checked == false && chkSyslogDCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailDCSC.Checked == false && chkSnmpTrapDCSC.Checked && chkSyslogDCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailDCSC.Checked == false && chkSnmpTrapDCSC.Checked == false && chkSyslogDCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailDCSC.Checked && chkSnmpTrapDCSC.Checked && chkSyslogDCSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailDCSC.Checked && chkSnmpTrapDCSC.Checked == false && chkSyslogDCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailDCSC.Checked == false && chkSnmpTrapDCSC.Checked && chkSyslogDCSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.dcsc = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -179,35 +179,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailEBM.Checked && chkSnmpTrapEBM.Checked && chkSyslogEBM.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailEBM.Checked == false && chkSnmpTrapEBM.Checked == false && chkSyslogEBM.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailEBM.Checked && chkSnmpTrapEBM.Checked == false && chkSyslogEBM.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailEBM.Checked == false && chkSnmpTrapEBM.Checked && chkSyslogEBM.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailEBM.Checked == false && chkSnmpTrapEBM.Checked == false && chkSyslogEBM.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailEBM.Checked && chkSnmpTrapEBM.Checked && chkSyslogEBM.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailEBM.Checked && chkSnmpTrapEBM.Checked == false && chkSyslogEBM.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailEBM.Checked == false && chkSnmpTrapEBM.Checked && chkSyslogEBM.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usbc = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -218,35 +218,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailLRE.Checked && chkSnmpTrapLRE.Checked && chkSyslogLRE.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailLRE.Checked == false && chkSnmpTrapLRE.Checked == false && chkSyslogLRE.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailLRE.Checked && chkSnmpTrapLRE.Checked == false && chkSyslogLRE.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailLRE.Checked == false && chkSnmpTrapLRE.Checked && chkSyslogLRE.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailLRE.Checked == false && chkSnmpTrapLRE.Checked == false && chkSyslogLRE.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailLRE.Checked && chkSnmpTrapLRE.Checked && chkSyslogLRE.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailLRE.Checked && chkSnmpTrapLRE.Checked == false && chkSyslogLRE.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailLRE.Checked == false && chkSnmpTrapLRE.Checked && chkSyslogLRE.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.ldsc = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -258,35 +258,35 @@ namespace DX_PCT_Tool.Settings
         {
             if (chkEmailPSSC.Checked && chkSnmpTrapPSSC.Checked && chkSyslogPSSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x70000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailPSSC.Checked == false && chkSnmpTrapPSSC.Checked == false && chkSyslogPSSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.ZERO_EVENT;
             }
             else if (chkEmailPSSC.Checked && chkSnmpTrapPSSC.Checked == false && chkSyslogPSSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x10000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.EMAIL_EVENT;
             }
             else if (chkEmailPSSC.Checked == false && chkSnmpTrapPSSC.Checked && chkSyslogPSSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x20000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT;
             }
             else if (chkEmailPSSC.Checked == false && chkSnmpTrapPSSC.Checked == false && chkSyslogPSSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x40000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT;
             }
             else if (chkEmailPSSC.Checked && chkSnmpTrapPSSC.Checked && chkSyslogPSSC.Checked == false)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x30000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT;
             }
             else if (chkEmailPSSC.Checked && chkSnmpTrapPSSC.Checked == false && chkSyslogPSSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x50000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailPSSC.Checked == false && chkSnmpTrapPSSC.Checked && chkSyslogPSSC.Checked)
             {
-                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = 0x60000;
+                DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.pows = DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -415,49 +415,49 @@ namespace DX_PCT_Tool.Settings
         {
             // This is an exact == comparison and not a mask test, so a single extra bit outside
             // the three channel bits defeats every branch below.
-            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x70000)
+            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG)
             {
                 chkEmailCBSC.Checked = true;
                 chkSnmpTrapCBSC.Checked = true;
                 chkSyslogCBSC.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.ZERO_EVENT)
             {
                 chkEmailCBSC.Checked = false;
                 chkSnmpTrapCBSC.Checked = false;
                 chkSyslogCBSC.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x10000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.EMAIL_EVENT)
             {
                 chkEmailCBSC.Checked = true;
                 chkSnmpTrapCBSC.Checked = false;
                 chkSyslogCBSC.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x20000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT)
             {
                 chkEmailCBSC.Checked = false;
                 chkSnmpTrapCBSC.Checked = true;
                 chkSyslogCBSC.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x40000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT)
             {
                 chkEmailCBSC.Checked = false;
                 chkSnmpTrapCBSC.Checked = false;
                 chkSyslogCBSC.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x30000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT)
             {
                 chkEmailCBSC.Checked = true;
                 chkSnmpTrapCBSC.Checked = true;
                 chkSyslogCBSC.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x50000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT)
             {
                 chkEmailCBSC.Checked = true;
                 chkSnmpTrapCBSC.Checked = false;
                 chkSyslogCBSC.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == 0x60000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.cbsc == DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT)
             {
                 chkEmailCBSC.Checked = false;
                 chkSnmpTrapCBSC.Checked = true;
@@ -471,49 +471,49 @@ namespace DX_PCT_Tool.Settings
         /// </summary>
         private void LoadUA()
         {
-            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x70000)
+            if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_SYSLOG)
             {
                 chkEmailUA.Checked = true;
                 chkSnmpTrapUA.Checked = true;
                 chkSyslogUA.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.ZERO_EVENT)
             {
                 chkEmailUA.Checked = false;
                 chkSnmpTrapUA.Checked = false;
                 chkSyslogUA.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x10000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.EMAIL_EVENT)
             {
                 chkEmailUA.Checked = true;
                 chkSnmpTrapUA.Checked = false;
                 chkSyslogUA.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x20000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.SNMPTRAP_EVENT)
             {
                 chkEmailUA.Checked = false;
                 chkSnmpTrapUA.Checked = true;
                 chkSyslogUA.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x40000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.SYSLOG_EVENT)
             {
                 chkEmailUA.Checked = false;
                 chkSnmpTrapUA.Checked = false;
                 chkSyslogUA.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x30000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.EMAIL_SNMP_EVENT)
             {
                 chkEmailUA.Checked = true;
                 chkSnmpTrapUA.Checked = true;
                 chkSyslogUA.Checked = false;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x50000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.EMAIL_SYSLOG_EVENT)
             {
                 chkEmailUA.Checked = true;
                 chkSnmpTrapUA.Checked = false;
                 chkSyslogUA.Checked = true;
             }
-            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == 0x60000)
+            else if (DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.eventrule.usra == DX_PCT_Tool.Utils.PDU.SNMP_SYSLOG_EVENT)
             {
                 chkEmailUA.Checked = false;
                 chkSnmpTrapUA.Checked = true;

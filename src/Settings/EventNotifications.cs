@@ -155,42 +155,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailCBSC.Checked == true && chkSnmpTrapCBSC.Checked == true && chkSyslogCBSC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.cbsc = 458752;
+                g_pdu_misc.miscfeature.eventrule.cbsc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailCBSC.Checked == false && chkSnmpTrapCBSC.Checked == false && chkSyslogCBSC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.cbsc = 0;
+                g_pdu_misc.miscfeature.eventrule.cbsc = ZERO_EVENT;
             }
             else if (chkEmailCBSC.Checked == true && chkSnmpTrapCBSC.Checked == false && chkSyslogCBSC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.cbsc = 65536;
+                g_pdu_misc.miscfeature.eventrule.cbsc = EMAIL_EVENT;
             }
             else if (chkEmailCBSC.Checked == false && chkSnmpTrapCBSC.Checked == true && chkSyslogCBSC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.cbsc = 131072;
+                g_pdu_misc.miscfeature.eventrule.cbsc = SNMPTRAP_EVENT;
             }
             else if (chkEmailCBSC.Checked == false && chkSnmpTrapCBSC.Checked == false && chkSyslogCBSC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.cbsc = 262144;
+                g_pdu_misc.miscfeature.eventrule.cbsc = SYSLOG_EVENT;
             }
             else if (chkEmailCBSC.Checked == true && chkSnmpTrapCBSC.Checked == true && chkSyslogCBSC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.cbsc = 196608;
+                g_pdu_misc.miscfeature.eventrule.cbsc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailCBSC.Checked == true && chkSnmpTrapCBSC.Checked == false && chkSyslogCBSC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.cbsc = 327680;
+                g_pdu_misc.miscfeature.eventrule.cbsc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailCBSC.Checked == false && chkSnmpTrapCBSC.Checked == true && chkSyslogCBSC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.cbsc = 393216;
+                g_pdu_misc.miscfeature.eventrule.cbsc = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -204,42 +204,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailCC.Checked == true && chkSnmpTrapCC.Checked == true && chkSyslogCC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.configItemstatus = 458752;
+                g_pdu_misc.miscfeature.configItemstatus = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailCC.Checked == false && chkSnmpTrapCC.Checked == false && chkSyslogCC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.configItemstatus = 0;
+                g_pdu_misc.miscfeature.configItemstatus = ZERO_EVENT;
             }
             else if (chkEmailCC.Checked == true && chkSnmpTrapCC.Checked == false && chkSyslogCC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.configItemstatus = 65536;
+                g_pdu_misc.miscfeature.configItemstatus = EMAIL_EVENT;
             }
             else if (chkEmailCC.Checked == false && chkSnmpTrapCC.Checked == true && chkSyslogCC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.configItemstatus = 131072;
+                g_pdu_misc.miscfeature.configItemstatus = SNMPTRAP_EVENT;
             }
             else if (chkEmailCC.Checked == false && chkSnmpTrapCC.Checked == false && chkSyslogCC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.configItemstatus = 262144;
+                g_pdu_misc.miscfeature.configItemstatus = SYSLOG_EVENT;
             }
             else if (chkEmailCC.Checked == true && chkSnmpTrapCC.Checked == true && chkSyslogCC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.configItemstatus = 196608;
+                g_pdu_misc.miscfeature.configItemstatus = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailCC.Checked == true && chkSnmpTrapCC.Checked == false && chkSyslogCC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.configItemstatus = 327680;
+                g_pdu_misc.miscfeature.configItemstatus = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailCC.Checked == false && chkSnmpTrapCC.Checked == true && chkSyslogCC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.configItemstatus = 393216;
+                g_pdu_misc.miscfeature.configItemstatus = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -252,42 +252,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailUA.Checked == true && chkSnmpTrapUA.Checked == true && chkSyslogUA.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.usra = 458752;
+                g_pdu_misc.miscfeature.eventrule.usra = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailUA.Checked == false && chkSnmpTrapUA.Checked == false && chkSyslogUA.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.usra = 0;
+                g_pdu_misc.miscfeature.eventrule.usra = ZERO_EVENT;
             }
             else if (chkEmailUA.Checked == true && chkSnmpTrapUA.Checked == false && chkSyslogUA.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.usra = 65536;
+                g_pdu_misc.miscfeature.eventrule.usra = EMAIL_EVENT;
             }
             else if (chkEmailUA.Checked == false && chkSnmpTrapUA.Checked == true && chkSyslogUA.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.usra = 131072;
+                g_pdu_misc.miscfeature.eventrule.usra = SNMPTRAP_EVENT;
             }
             else if (chkEmailUA.Checked == false && chkSnmpTrapUA.Checked == false && chkSyslogUA.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.usra = 262144;
+                g_pdu_misc.miscfeature.eventrule.usra = SYSLOG_EVENT;
             }
             else if (chkEmailUA.Checked == true && chkSnmpTrapUA.Checked == true && chkSyslogUA.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.usra = 196608;
+                g_pdu_misc.miscfeature.eventrule.usra = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailUA.Checked == true && chkSnmpTrapUA.Checked == false && chkSyslogUA.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.usra = 327680;
+                g_pdu_misc.miscfeature.eventrule.usra = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailUA.Checked == false && chkSnmpTrapUA.Checked == true && chkSyslogUA.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.usra = 393216;
+                g_pdu_misc.miscfeature.eventrule.usra = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -302,42 +302,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailSRA.Checked == true && chkSnmpTrapSRA.Checked == true && chkSyslogSRA.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.rackchangestatus = 458752;
+                g_pdu_misc.miscfeature.rackchangestatus = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailSRA.Checked == false && chkSnmpTrapSRA.Checked == false && chkSyslogSRA.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.rackchangestatus = 0;
+                g_pdu_misc.miscfeature.rackchangestatus = ZERO_EVENT;
             }
             else if (chkEmailSRA.Checked == true && chkSnmpTrapSRA.Checked == false && chkSyslogSRA.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.rackchangestatus = 65536;
+                g_pdu_misc.miscfeature.rackchangestatus = EMAIL_EVENT;
             }
             else if (chkEmailSRA.Checked == false && chkSnmpTrapSRA.Checked == true && chkSyslogSRA.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.rackchangestatus = 131072;
+                g_pdu_misc.miscfeature.rackchangestatus = SNMPTRAP_EVENT;
             }
             else if (chkEmailSRA.Checked == false && chkSnmpTrapSRA.Checked == false && chkSyslogSRA.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.rackchangestatus = 262144;
+                g_pdu_misc.miscfeature.rackchangestatus = SYSLOG_EVENT;
             }
             else if (chkEmailSRA.Checked == true && chkSnmpTrapSRA.Checked == true && chkSyslogSRA.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.rackchangestatus = 196608;
+                g_pdu_misc.miscfeature.rackchangestatus = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailSRA.Checked == true && chkSnmpTrapSRA.Checked == false && chkSyslogSRA.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.rackchangestatus = 327680;
+                g_pdu_misc.miscfeature.rackchangestatus = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailSRA.Checked == false && chkSnmpTrapSRA.Checked == true && chkSyslogSRA.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.rackchangestatus = 393216;
+                g_pdu_misc.miscfeature.rackchangestatus = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -350,42 +350,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailOPCSC.Checked == true && chkSnmpTrapOPCSC.Checked == true && chkSyslogOPCSC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.olsc = 458752;
+                g_pdu_misc.miscfeature.eventrule.olsc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailOPCSC.Checked == false && chkSnmpTrapOPCSC.Checked == false && chkSyslogOPCSC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.olsc = 0;
+                g_pdu_misc.miscfeature.eventrule.olsc = ZERO_EVENT;
             }
             else if (chkEmailOPCSC.Checked == true && chkSnmpTrapOPCSC.Checked == false && chkSyslogOPCSC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.olsc = 65536;
+                g_pdu_misc.miscfeature.eventrule.olsc = EMAIL_EVENT;
             }
             else if (chkEmailOPCSC.Checked == false && chkSnmpTrapOPCSC.Checked == true && chkSyslogOPCSC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.olsc = 131072;
+                g_pdu_misc.miscfeature.eventrule.olsc = SNMPTRAP_EVENT;
             }
             else if (chkEmailOPCSC.Checked == false && chkSnmpTrapOPCSC.Checked == false && chkSyslogOPCSC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.olsc = 262144;
+                g_pdu_misc.miscfeature.eventrule.olsc = SYSLOG_EVENT;
             }
             else if (chkEmailOPCSC.Checked == true && chkSnmpTrapOPCSC.Checked == true && chkSyslogOPCSC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.olsc = 196608;
+                g_pdu_misc.miscfeature.eventrule.olsc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailOPCSC.Checked == true && chkSnmpTrapOPCSC.Checked == false && chkSyslogOPCSC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.olsc = 327680;
+                g_pdu_misc.miscfeature.eventrule.olsc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailOPCSC.Checked == false && chkSnmpTrapOPCSC.Checked == true && chkSyslogOPCSC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.olsc = 393216;
+                g_pdu_misc.miscfeature.eventrule.olsc = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -399,42 +399,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailUSC.Checked == true && chkSnmpTrapUSC.Checked == true && chkSyslogUSC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.ussc = 458752;
+                g_pdu_misc.miscfeature.eventrule.ussc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailUSC.Checked == false && chkSnmpTrapUSC.Checked == false && chkSyslogUSC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.ussc = 0;
+                g_pdu_misc.miscfeature.eventrule.ussc = ZERO_EVENT;
             }
             else if (chkEmailUSC.Checked == true && chkSnmpTrapUSC.Checked == false && chkSyslogUSC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.ussc = 65536;
+                g_pdu_misc.miscfeature.eventrule.ussc = EMAIL_EVENT;
             }
             else if (chkEmailUSC.Checked == false && chkSnmpTrapUSC.Checked == true && chkSyslogUSC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.ussc = 131072;
+                g_pdu_misc.miscfeature.eventrule.ussc = SNMPTRAP_EVENT;
             }
             else if (chkEmailUSC.Checked == false && chkSnmpTrapUSC.Checked == false && chkSyslogUSC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.ussc = 262144;
+                g_pdu_misc.miscfeature.eventrule.ussc = SYSLOG_EVENT;
             }
             else if (chkEmailUSC.Checked == true && chkSnmpTrapUSC.Checked == true && chkSyslogUSC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.ussc = 196608;
+                g_pdu_misc.miscfeature.eventrule.ussc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailUSC.Checked == true && chkSnmpTrapUSC.Checked == false && chkSyslogUSC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.ussc = 327680;
+                g_pdu_misc.miscfeature.eventrule.ussc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailUSC.Checked == false && chkSnmpTrapUSC.Checked == true && chkSyslogUSC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.ussc = 393216;
+                g_pdu_misc.miscfeature.eventrule.ussc = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -447,42 +447,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailCA.Checked == true && chkSnmpTrapCA.Checked == true && chkSyslogCA.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.cala = 458752;
+                g_pdu_misc.miscfeature.eventrule.cala = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailCA.Checked == false && chkSnmpTrapCA.Checked == false && chkSyslogCA.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.cala = 0;
+                g_pdu_misc.miscfeature.eventrule.cala = ZERO_EVENT;
             }
             else if (chkEmailCA.Checked == true && chkSnmpTrapCA.Checked == false && chkSyslogCA.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.cala = 65536;
+                g_pdu_misc.miscfeature.eventrule.cala = EMAIL_EVENT;
             }
             else if (chkEmailCA.Checked == false && chkSnmpTrapCA.Checked == true && chkSyslogCA.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.cala = 131072;
+                g_pdu_misc.miscfeature.eventrule.cala = SNMPTRAP_EVENT;
             }
             else if (chkEmailCA.Checked == false && chkSnmpTrapCA.Checked == false && chkSyslogCA.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.cala = 262144;
+                g_pdu_misc.miscfeature.eventrule.cala = SYSLOG_EVENT;
             }
             else if (chkEmailCA.Checked == true && chkSnmpTrapCA.Checked == true && chkSyslogCA.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.cala = 196608;
+                g_pdu_misc.miscfeature.eventrule.cala = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailCA.Checked == true && chkSnmpTrapCA.Checked == false && chkSyslogCA.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.cala = 327680;
+                g_pdu_misc.miscfeature.eventrule.cala = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailCA.Checked == false && chkSnmpTrapCA.Checked == true && chkSyslogCA.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.cala = 393216;
+                g_pdu_misc.miscfeature.eventrule.cala = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -496,42 +496,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailWA.Checked == true && chkSnmpTrapWA.Checked == true && chkSyslogWA.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.wala = 458752;
+                g_pdu_misc.miscfeature.eventrule.wala = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailWA.Checked == false && chkSnmpTrapWA.Checked == false && chkSyslogWA.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.wala = 0;
+                g_pdu_misc.miscfeature.eventrule.wala = ZERO_EVENT;
             }
             else if (chkEmailWA.Checked == true && chkSnmpTrapWA.Checked == false && chkSyslogWA.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.wala = 65536;
+                g_pdu_misc.miscfeature.eventrule.wala = EMAIL_EVENT;
             }
             else if (chkEmailWA.Checked == false && chkSnmpTrapWA.Checked == true && chkSyslogWA.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.wala = 131072;
+                g_pdu_misc.miscfeature.eventrule.wala = SNMPTRAP_EVENT;
             }
             else if (chkEmailWA.Checked == false && chkSnmpTrapWA.Checked == false && chkSyslogWA.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.wala = 262144;
+                g_pdu_misc.miscfeature.eventrule.wala = SYSLOG_EVENT;
             }
             else if (chkEmailWA.Checked == true && chkSnmpTrapWA.Checked == true && chkSyslogWA.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.wala = 196608;
+                g_pdu_misc.miscfeature.eventrule.wala = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailWA.Checked == true && chkSnmpTrapWA.Checked == false && chkSyslogWA.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.wala = 327680;
+                g_pdu_misc.miscfeature.eventrule.wala = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailWA.Checked == false && chkSnmpTrapWA.Checked == true && chkSyslogWA.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.wala = 393216;
+                g_pdu_misc.miscfeature.eventrule.wala = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -544,42 +544,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailPSC.Checked == true && chkSnmpTrapPSC.Checked == true && chkSyslogPSC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.pswc = 458752;
+                g_pdu_misc.miscfeature.eventrule.pswc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailPSC.Checked == false && chkSnmpTrapPSC.Checked == false && chkSyslogPSC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.pswc = 0;
+                g_pdu_misc.miscfeature.eventrule.pswc = ZERO_EVENT;
             }
             else if (chkEmailPSC.Checked == true && chkSnmpTrapPSC.Checked == false && chkSyslogPSC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.pswc = 65536;
+                g_pdu_misc.miscfeature.eventrule.pswc = EMAIL_EVENT;
             }
             else if (chkEmailPSC.Checked == false && chkSnmpTrapPSC.Checked == true && chkSyslogPSC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.pswc = 131072;
+                g_pdu_misc.miscfeature.eventrule.pswc = SNMPTRAP_EVENT;
             }
             else if (chkEmailPSC.Checked == false && chkSnmpTrapPSC.Checked == false && chkSyslogPSC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.pswc = 262144;
+                g_pdu_misc.miscfeature.eventrule.pswc = SYSLOG_EVENT;
             }
             else if (chkEmailPSC.Checked == true && chkSnmpTrapPSC.Checked == true && chkSyslogPSC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.pswc = 196608;
+                g_pdu_misc.miscfeature.eventrule.pswc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailPSC.Checked == true && chkSnmpTrapPSC.Checked == false && chkSyslogPSC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.pswc = 327680;
+                g_pdu_misc.miscfeature.eventrule.pswc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailPSC.Checked == false && chkSnmpTrapPSC.Checked == true && chkSyslogPSC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.pswc = 393216;
+                g_pdu_misc.miscfeature.eventrule.pswc = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -592,42 +592,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailNCR.Checked == true && chkSnmpTrapNCR.Checked == true && chkSyslogNCR.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.ncrs = 458752;
+                g_pdu_misc.miscfeature.eventrule.ncrs = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailNCR.Checked == false && chkSnmpTrapNCR.Checked == false && chkSyslogNCR.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.ncrs = 0;
+                g_pdu_misc.miscfeature.eventrule.ncrs = ZERO_EVENT;
             }
             else if (chkEmailNCR.Checked == true && chkSnmpTrapNCR.Checked == false && chkSyslogNCR.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.ncrs = 65536;
+                g_pdu_misc.miscfeature.eventrule.ncrs = EMAIL_EVENT;
             }
             else if (chkEmailNCR.Checked == false && chkSnmpTrapNCR.Checked == true && chkSyslogNCR.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.ncrs = 131072;
+                g_pdu_misc.miscfeature.eventrule.ncrs = SNMPTRAP_EVENT;
             }
             else if (chkEmailNCR.Checked == false && chkSnmpTrapNCR.Checked == false && chkSyslogNCR.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.ncrs = 262144;
+                g_pdu_misc.miscfeature.eventrule.ncrs = SYSLOG_EVENT;
             }
             else if (chkEmailNCR.Checked == true && chkSnmpTrapNCR.Checked == true && chkSyslogNCR.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.ncrs = 196608;
+                g_pdu_misc.miscfeature.eventrule.ncrs = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailNCR.Checked == true && chkSnmpTrapNCR.Checked == false && chkSyslogNCR.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.ncrs = 327680;
+                g_pdu_misc.miscfeature.eventrule.ncrs = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailNCR.Checked == false && chkSnmpTrapNCR.Checked == true && chkSyslogNCR.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.ncrs = 393216;
+                g_pdu_misc.miscfeature.eventrule.ncrs = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -640,42 +640,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailESSC.Checked == true && chkSnmpTrapESSC.Checked == true && chkSyslogESSC.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.essc = 458752;
+                g_pdu_misc.miscfeature.eventrule.essc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailESSC.Checked == false && chkSnmpTrapESSC.Checked == false && chkSyslogESSC.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.essc = 0;
+                g_pdu_misc.miscfeature.eventrule.essc = ZERO_EVENT;
             }
             else if (chkEmailESSC.Checked == true && chkSnmpTrapESSC.Checked == false && chkSyslogESSC.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.essc = 65536;
+                g_pdu_misc.miscfeature.eventrule.essc = EMAIL_EVENT;
             }
             else if (chkEmailESSC.Checked == false && chkSnmpTrapESSC.Checked == true && chkSyslogESSC.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.essc = 131072;
+                g_pdu_misc.miscfeature.eventrule.essc = SNMPTRAP_EVENT;
             }
             else if (chkEmailESSC.Checked == false && chkSnmpTrapESSC.Checked == false && chkSyslogESSC.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.essc = 262144;
+                g_pdu_misc.miscfeature.eventrule.essc = SYSLOG_EVENT;
             }
             else if (chkEmailESSC.Checked == true && chkSnmpTrapESSC.Checked == true && chkSyslogESSC.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.essc = 196608;
+                g_pdu_misc.miscfeature.eventrule.essc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailESSC.Checked == true && chkSnmpTrapESSC.Checked == false && chkSyslogESSC.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.essc = 327680;
+                g_pdu_misc.miscfeature.eventrule.essc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailESSC.Checked == false && chkSnmpTrapESSC.Checked == true && chkSyslogESSC.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.essc = 393216;
+                g_pdu_misc.miscfeature.eventrule.essc = SNMP_SYSLOG_EVENT;
             }
         }
 
@@ -688,42 +688,42 @@ namespace DX_PCT_Tool.Settings
             if (chkEmailPCFIE.Checked == true && chkSnmpTrapPCFIE.Checked == true && chkSyslogPCFIE.Checked == true)
             {
                 //all three checked
-                g_pdu_misc.miscfeature.eventrule.pduc = 458752;
+                g_pdu_misc.miscfeature.eventrule.pduc = EMAIL_SNMP_SYSLOG;
             }
             else if (chkEmailPCFIE.Checked == false && chkSnmpTrapPCFIE.Checked == false && chkSyslogPCFIE.Checked == false)
             {
                 //none of them
-                g_pdu_misc.miscfeature.eventrule.pduc = 0;
+                g_pdu_misc.miscfeature.eventrule.pduc = ZERO_EVENT;
             }
             else if (chkEmailPCFIE.Checked == true && chkSnmpTrapPCFIE.Checked == false && chkSyslogPCFIE.Checked == false)
             {
                 //only email checked  
-                g_pdu_misc.miscfeature.eventrule.pduc = 65536;
+                g_pdu_misc.miscfeature.eventrule.pduc = EMAIL_EVENT;
             }
             else if (chkEmailPCFIE.Checked == false && chkSnmpTrapPCFIE.Checked == true && chkSyslogPCFIE.Checked == false)
             {
                 //only SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.pduc = 131072;
+                g_pdu_misc.miscfeature.eventrule.pduc = SNMPTRAP_EVENT;
             }
             else if (chkEmailPCFIE.Checked == false && chkSnmpTrapPCFIE.Checked == false && chkSyslogPCFIE.Checked == true)
             {
                 //only Syslog checked  
-                g_pdu_misc.miscfeature.eventrule.pduc = 262144;
+                g_pdu_misc.miscfeature.eventrule.pduc = SYSLOG_EVENT;
             }
             else if (chkEmailPCFIE.Checked == true && chkSnmpTrapPCFIE.Checked == true && chkSyslogPCFIE.Checked == false)
             {
                 //Email and SnmpTrap checked    
-                g_pdu_misc.miscfeature.eventrule.pduc = 196608;
+                g_pdu_misc.miscfeature.eventrule.pduc = EMAIL_SNMP_EVENT;
             }
             else if (chkEmailPCFIE.Checked == true && chkSnmpTrapPCFIE.Checked == false && chkSyslogPCFIE.Checked == true)
             {
                 //Email and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.pduc = 327680;
+                g_pdu_misc.miscfeature.eventrule.pduc = EMAIL_SYSLOG_EVENT;
             }
             else if (chkEmailPCFIE.Checked == false && chkSnmpTrapPCFIE.Checked == true && chkSyslogPCFIE.Checked == true)
             {
                 //SnmpTrap and Syslog checked    
-                g_pdu_misc.miscfeature.eventrule.pduc = 393216;
+                g_pdu_misc.miscfeature.eventrule.pduc = SNMP_SYSLOG_EVENT;
             }
         }
     }
