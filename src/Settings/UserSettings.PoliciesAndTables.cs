@@ -221,7 +221,7 @@ namespace DX_PCT_Tool.Settings
             switch (value)
             {
                 //Lower Case
-                case 1:
+                case PDU.LOWCHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = false;
@@ -229,7 +229,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //Upper Case
-                case 2:
+                case PDU.UPCHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = false;
@@ -237,7 +237,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //Lower UpperCase                
-                case 3:
+                case PDU.LOWUPCHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = false;
@@ -245,7 +245,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //NumberOne
-                case 4:
+                case PDU.NUMCHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = false;
@@ -253,7 +253,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerCaseNumberOne
-                case 5:
+                case PDU.LOWNUMCHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = false;
@@ -261,7 +261,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //UpperCaseNumberOne
-                case 6:
+                case PDU.UPNUMCHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = false;
@@ -269,7 +269,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerUpperCaseNumberOne 
-                case 7:
+                case PDU.LOWUPNUMCHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = false;
@@ -277,7 +277,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //Special Character
-                case 8:
+                case PDU.SPECHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = true;
@@ -285,7 +285,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerCaseSpecalCharacter
-                case 9:
+                case PDU.LOWSPECHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = true;
@@ -293,7 +293,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //UpperCaseSpecalCharacter
-                case 10:
+                case PDU.UPSPECHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = true;
@@ -301,7 +301,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerUpperCaseSpecalCharacter
-                case 11:
+                case PDU.LOWUPSPECHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = false;
                     chkEnforceOneSplChar.Checked = true;
@@ -309,7 +309,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //NumberOneSpecalCharacter
-                case 12:
+                case PDU.NUMSPECHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = true;
@@ -317,7 +317,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerCaseNumbetOneSpecalCharacter
-                case 13:
+                case PDU.LOWNUMSPECHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = true;
@@ -325,7 +325,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //UpperCaseNumbetOneSpecalCharacter
-                case 14:
+                case PDU.UPNUMSPECHAR:
                     chkEnforceLowerCase.Checked = false;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = true;
@@ -333,7 +333,7 @@ namespace DX_PCT_Tool.Settings
                     break;
 
                 //LowerUpperCaseNumbetOneSpecalCharacter    
-                case 15:
+                case PDU.LOWUPNUMSPECHAR:
                     chkEnforceLowerCase.Checked = true;
                     chkEnforceOneNumber.Checked = true;
                     chkEnforceOneSplChar.Checked = true;
@@ -408,35 +408,35 @@ namespace DX_PCT_Tool.Settings
                 // checked the policy is 0. These values must stay in step with the cases in
                 // LoadPasswordPolicy.
                 if (lowercase == true && number == true && spl == true && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 15;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWUPNUMSPECHAR;
                 else if (lowercase == true && number == true && spl == false && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 7;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWUPNUMCHAR;
                 else if (lowercase == true && number == false && spl == true && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 11;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWUPSPECHAR;
                 else if (lowercase == true && number == true && spl == true && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 13;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWNUMSPECHAR;
                 else if (lowercase == false && number == true && spl == true && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 14;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.UPNUMSPECHAR;
                 else if (lowercase == true && number == false && spl == false && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 3;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWUPCHAR;
                 else if (lowercase == true && number == false && spl == true && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 9;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWSPECHAR;
                 else if (lowercase == true && number == true && spl == false && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 5;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWNUMCHAR;
                 else if (lowercase == false && number == false && spl == true && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 10;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.UPSPECHAR;
                 else if (lowercase == false && number == true && spl == false && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 6;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.UPNUMCHAR;
                 else if (lowercase == false && number == true && spl == true && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 12;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.NUMSPECHAR;
                 else if (lowercase == false && number == true && spl == false && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 4;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.NUMCHAR;
                 else if (lowercase == true && number == false && spl == false && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 1;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.LOWCHAR;
                 else if (lowercase == false && number == false && spl == false && uppercase == true)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 2;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.UPCHAR;
                 else if (lowercase == false && number == false && spl == true && uppercase == false)
-                    PDU.g_pdu_misc.miscfeature.pwdpolicy = 8;
+                    PDU.g_pdu_misc.miscfeature.pwdpolicy = PDU.SPECHAR;
                 else
                     PDU.g_pdu_misc.miscfeature.pwdpolicy = 0;
 
