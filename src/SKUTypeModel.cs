@@ -248,21 +248,21 @@ namespace DX_PCT_Tool
                     string skunumber = System.Text.Encoding.UTF8.GetString(pdufeature.sku).TrimEnd('\0');
                     // The type suffix is for display only. ListPduFeature keeps the raw record,
                     // and types other than 1 to 4 get no suffix.
-                    if (pdufeature.pdutype == 1)
+                    if (pdufeature.pdutype == PDU.MTYPE)
                     {
                         skunumber = skunumber + "- M_TYPE";
                     }
-                    else if (pdufeature.pdutype == 2)
+                    else if (pdufeature.pdutype == PDU.STYPE)
 
                     {
                         skunumber = skunumber + "- S_TYPE";
                     }
-                    else if (pdufeature.pdutype == 3)
+                    else if (pdufeature.pdutype == PDU.MPTYPE)
 
                     {
                         skunumber = skunumber + "- MPLUS_TYPE";
                     }
-                    else if (pdufeature.pdutype == 4)
+                    else if (pdufeature.pdutype == PDU.SPTYPE)
 
                     {
                         skunumber = skunumber + "- SPLUS_TYPE";
@@ -315,7 +315,7 @@ namespace DX_PCT_Tool
 
             DX_PCT_Tool.Utils.PDU.g_sku_conf.size_save = 14364;
             // Type 1 models are stored with no outlets, whatever the catalog record says.
-            if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 1)
+            if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == PDU.MTYPE)
             {
                 DX_PCT_Tool.Utils.PDU.g_sku_conf.outletnum = 0;
             }
@@ -342,7 +342,7 @@ namespace DX_PCT_Tool
             DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.unit_energy_alm = new DX_PCT_Tool.Utils.PDU.alarm_cfg_t[1];
             // This reads g_sku_conf.pdutype, not pf.pdutype, so UpdateSkuConf must run before this
             // method.
-            if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 1)
+            if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == PDU.MTYPE)
             {
                 DX_PCT_Tool.Utils.PDU.g_sku_conf.outletnum = 0;
             }
@@ -353,9 +353,9 @@ namespace DX_PCT_Tool
             // types 2 and 4 the privileges are set outright, to the same values InitUserRole uses.
             switch (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype)
             {
-                case 1:
-                case 3:
-                    if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 1)
+                case PDU.MTYPE:
+                case PDU.MPTYPE:
+                    if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == PDU.MTYPE)
                     {
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege &= ~(PDU.SWT_OUTLET | PDU.CHG_OUTLET);
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = 0;
@@ -378,9 +378,9 @@ namespace DX_PCT_Tool
                     DX_PCT_Tool.Utils.PDU.g_pdu_misc.miscfeature.cboverloadstatus = cboverloadstatus;
 
                     break;
-                case 2:
-                case 4:
-                    if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == 2)
+                case PDU.STYPE:
+                case PDU.SPTYPE:
+                    if (DX_PCT_Tool.Utils.PDU.g_sku_conf.pdutype == PDU.STYPE)
                     {
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].privilege = PDU.AUTH_ROLE_ADMIN;
                         DX_PCT_Tool.Utils.PDU.g_pdu_misc.userrole.userroleobject[0].switchout = (uint)Utils.Transform.updateroleswitchoutletnum();
